@@ -3,8 +3,6 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Rfidapi
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']"
-	[global::Android.Runtime.Register ("com/talvavel/rfidapi/RfidManager", DoNotGenerateAcw=true)]
 	public partial class RfidManager : global::Java.Lang.Object {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='RFIDDirectLockTag' and count(parameter)=3 and parameter[1][@type='byte[]'] and parameter[2][@type='byte[]'] and parameter[3][@type='com.talvavel.rfid.LockTarget']]"

@@ -1,8 +1,6 @@
 using System;
 using System.Text;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Java.Interop;
 using Com.Talvavel.Rfid;
 
@@ -338,7 +336,6 @@ namespace Com.Talvavel.Rfidapi {
 			return __this.ModuleUniqueID;
 		}
 		static Delegate cb_GetPowerMode;
-		static IntPtr id_GetPowerMode;
 
 		/// <summary>
 		/// This handler follows the same lazy-delegate pattern. The matching PowerMode property
@@ -362,40 +359,6 @@ namespace Com.Talvavel.Rfidapi {
 		/// Each cb_/id_ pair below caches a callback delegate and a method ID for one Java member.
 		/// The suffix encodes the Java parameter types, so overloads get separate slots.
 		/// </summary>
-		static Delegate cb_GetPowerStatus;
-		static IntPtr id_GetPowerStatus;
-		static Delegate cb_GetProtectTemperature;
-		static IntPtr id_GetProtectTemperature;
-		static Delegate cb_GetQValue;
-		static IntPtr id_GetQValue;
-		static Delegate cb_GetRFIDMode;
-		static IntPtr id_GetRFIDMode;
-		static Delegate cb_GetRFIDSwitchStatus;
-		static IntPtr id_GetRFIDSwitchStatus;
-		static Delegate cb_GetRFLink;
-		static IntPtr id_GetRFLink;
-		static Delegate cb_GetScanMode;
-		static IntPtr id_GetScanMode;
-		static Delegate cb_GetSelectedMemoryBank;
-		static IntPtr id_GetSelectedMemoryBank;
-		static Delegate cb_GetServiceVersion;
-		static IntPtr id_GetServiceVersion;
-		static Delegate cb_GetSwitchMode;
-		static IntPtr id_GetSwitchMode;
-		static Delegate cb_GetSwitchModeByCounts;
-		static IntPtr id_GetSwitchModeByCounts;
-		static Delegate cb_GetSwitchModeTriggerCounts;
-		static IntPtr id_GetSwitchModeTriggerCounts;
-		static Delegate cb_GetTriggerSwitchMode;
-		static IntPtr id_GetTriggerSwitchMode;
-		static Delegate cb_GetTxPower;
-		static IntPtr id_GetTxPower;
-		static Delegate cb_GetWorkMode;
-		static IntPtr id_GetWorkMode;
-		static Delegate cb_ClearFilterDuplicate;
-		static IntPtr id_ClearFilterDuplicate;
-		static Delegate cb_DeviceTriggerStatus;
-		static IntPtr id_DeviceTriggerStatus;
 		static Delegate cb_EnableDeviceTrigger_Z;
 		static IntPtr id_EnableDeviceTrigger_Z;
 		static Delegate cb_FM13DT160DirectReadDataByEPC_arrayBIIII;
@@ -416,7 +379,6 @@ namespace Com.Talvavel.Rfidapi {
 		static IntPtr id_FM13DT160GetLogDataByEPC_arrayB;
 		static Delegate cb_FM13DT160LEDcCtrlByEPC_arrayBZII;
 		static IntPtr id_FM13DT160LEDcCtrlByEPC_arrayBZII;
-		static Delegate cb_FM13DT160StartLoggingByEPC_arrayBIIIIIII;
 		static IntPtr id_FM13DT160StartLoggingByEPC_arrayBIIIIIII;
 		static Delegate cb_FM13DT160StopLoggingByEPC_arrayBII;
 		static IntPtr id_FM13DT160StopLoggingByEPC_arrayBII;
@@ -438,7 +400,6 @@ namespace Com.Talvavel.Rfidapi {
 		static IntPtr id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_;
 		static Delegate cb_GetGen2_Lcom_talvavel_rfid_Gen2Settings_;
 		static IntPtr id_GetGen2_Lcom_talvavel_rfid_Gen2Settings_;
-		static Delegate cb_GetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_;
 		static IntPtr id_GetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_;
 		static Delegate cb_GetJapanChannel_Lcom_talvavel_rfid_JapanChannel_;
 		static IntPtr id_GetJapanChannel_Lcom_talvavel_rfid_JapanChannel_;

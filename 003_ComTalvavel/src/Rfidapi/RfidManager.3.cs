@@ -3,8 +3,6 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Rfidapi {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']"
-	[global::Android.Runtime.RegisterAttribute ("com/talvavel/rfidapi/RfidManager", DoNotGenerateAcw=true)]
 	public partial class RfidManager : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='FM13DT160StartLoggingByEPC' and count(parameter)=8 and parameter[1][@type='byte[]'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='int'] and parameter[7][@type='int'] and parameter[8][@type='int']]"
 		[global::Android.Runtime.Register ("FM13DT160StartLoggingByEPC", "([BIIIIIII)I", "GetFM13DT160StartLoggingByEPC_arrayBIIIIIIIHandler")]

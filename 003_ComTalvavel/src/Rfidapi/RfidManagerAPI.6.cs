@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Talvavel.Rfidapi {
-	[global::Android.Runtime.Register ("com/talvavel/rfidapi/RfidManagerAPI", DoNotGenerateAcw=true)]
 	public partial class RfidManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable {
 
 		static IntPtr id_RFIDDirectKillTag_arrayBarrayB;

@@ -5,8 +5,6 @@ using Com.Talvavel.Rfid;
 
 namespace Com.Talvavel.Rfidapi
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']"
-	[global::Android.Runtime.Register ("com/talvavel/rfidapi/RfidManagerAPI", DoNotGenerateAcw=true)]
 	public partial class RfidManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable {
 
 		/// <summary>

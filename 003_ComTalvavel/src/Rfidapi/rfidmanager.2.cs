@@ -3,10 +3,6 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.Database;
-using Android.Provider;
 
 
 namespace Com.Talvavel.Rfidapi

@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
-using Android.Util;
 using Com.Talvavel.Rfid;
 using Java.Interop;
 using Java.Lang;
-using Java.Util;
 namespace Com.Talvavel.Rfidbaseclass
 {
     internal partial class IRfidServiceInterfaceInvoker : global::Java.Lang.Object, IRfidServiceInterface {

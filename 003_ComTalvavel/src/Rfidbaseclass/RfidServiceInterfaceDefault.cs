@@ -524,7 +524,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		static Delegate cb_SetSwitchMode_Lcom_talvavel_rfid_SwitchMode_;
 		static IntPtr id_SetSwitchMode_Lcom_talvavel_rfid_SwitchMode_;
 		static Delegate cb_SetSwitchModeByCounts_Ljava_util_List_;
-		static IntPtr id_SetSwitchModeByCounts_Ljava_util_List_;
 		static Delegate cb_SetSwitchModeTriggerCounts_I;
 		static IntPtr id_SetSwitchModeTriggerCounts_I;
 		static Delegate cb_SetTriggerSwitchMode_Z;

@@ -1,0 +1,73 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Talvavel.Rfid
+{
+	/// <summary>
+	/// Java enum returned by GetRFIDMode and handed to SetRFIDMode.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/talvavel/rfid/RFIDMode", DoNotGenerateAcw=true)]
+	public sealed class RFIDMode : global::Java.Lang.Enum
+	{
+		internal static IntPtr java_class_handle;
+		static IntPtr id_getValue;
+		static IntPtr id_valueOf_I;
+		static IntPtr id_values;
+
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/talvavel/rfid/RFIDMode", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (RFIDMode); }
+		}
+
+		internal RFIDMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public int Value {
+			[Register ("getValue", "()I", "GetGetValueHandler")]
+			get {
+				if (id_getValue == IntPtr.Zero)
+					id_getValue = JNIEnv.GetMethodID (class_ref, "getValue", "()I");
+				try {
+					return JNIEnv.CallIntMethod (Handle, id_getValue);
+				} finally {
+				}
+			}
+		}
+
+		[Register ("valueOf", "(I)Lcom/talvavel/rfid/RFIDMode;", "")]
+		public static unsafe global::Com.Talvavel.Rfid.RFIDMode ValueOf (int value)
+		{
+			if (id_valueOf_I == IntPtr.Zero)
+				id_valueOf_I = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(I)Lcom/talvavel/rfid/RFIDMode;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				var __rm = JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_I, __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RFIDMode> (__rm, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("values", "()[Lcom/talvavel/rfid/RFIDMode;", "")]
+		public static global::Com.Talvavel.Rfid.RFIDMode[] Values ()
+		{
+			if (id_values == IntPtr.Zero)
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/talvavel/rfid/RFIDMode;");
+			try {
+				var __rm = JNIEnv.CallStaticObjectMethod (class_ref, id_values);
+				return (global::Com.Talvavel.Rfid.RFIDMode[]) JNIEnv.GetArray (__rm, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Talvavel.Rfid.RFIDMode));
+			} finally {
+			}
+		}
+	}
+}

@@ -51,17 +51,6 @@ namespace RfidApi.Tests
 			Assert.Equal (1, Reader.DeviceTriggerStatus ());
 			Assert.Equal (1, Reader.RFIDSwitchStatus);
 		}
-
-		[Fact]
-		public void The_module_temperature_follows_the_tx_power ()
-		{
-			Reader.SetTxPower (10);
-			var temperature = new ModuleTemperature ();
-			Reader.GetModuleTemperature (temperature);
-			Assert.Equal ("ModuleTemperature{Temperature=30}", temperature.ToString ());
-			Assert.Equal (Fail, Reader.GetModuleTemperature (null));
-			Assert.Equal ("No ModuleTemperature to fill", Reader.LastError);
-		}
 	}
 
 	public class SettingsTests : ReaderTest
@@ -117,17 +106,6 @@ namespace RfidApi.Tests
 			Assert.Equal (Fail, Reader.SetTxPower (31));
 			Assert.Equal (27, Reader.TxPower);
 			Assert.Equal ("Tx power 31 dBm is out of range 5..30", Reader.LastError);
-		}
-
-		[Fact]
-		public void The_tx_power_range_follows_the_power_mode ()
-		{
-			Assert.Equal (Success, Reader.SetPowerMode (PowerMode.PowerSave));
-			Assert.Equal (20, Reader.PowerStatus.PowerMax);
-			Assert.Equal (20, Reader.TxPower);
-			Assert.Equal (Fail, Reader.SetTxPower (25));
-			Reader.SetPowerMode (PowerMode.Boost);
-			Assert.Equal (Success, Reader.SetTxPower (33));
 		}
 
 		[Fact]

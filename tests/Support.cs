@@ -14,7 +14,7 @@ using Xunit;
 namespace RfidApi.Tests
 {
 	/// <summary>Keeps the broadcasts of some actions while a test runs.</summary>
-	sealed class Broadcasts : BroadcastReceiver, IDisposable
+	sealed class Broadcasts : BroadcastReceiver
 	{
 		public readonly List<Intent> Received = new List<Intent> ();
 
@@ -30,7 +30,7 @@ namespace RfidApi.Tests
 
 		public List<Intent> OfType (int type) => Received.Where (i => i.GetIntExtra (GeneralString.ExtraDataType, -1) == type).ToList ();
 
-		public void Dispose () => Application.Context.UnregisterReceiver (this);
+		protected override void Dispose (bool disposing) => Application.Context.UnregisterReceiver (this);
 	}
 
 	/// <summary>A connection of the app's own to the RFID service.</summary>

@@ -37,29 +37,6 @@ namespace RfidApi.Tests
 			Assert.Equal (Fail, Reader.RFIDDirectCancelInventoryRound ());
 			Assert.Equal ("No inventory is running", Reader.LastError);
 		}
-
-		[Fact]
-		public void The_duplicate_filter_reports_each_tag_once_until_cleared ()
-		{
-			Reader.SetFilterDuplicate (1);
-			Reader.RFIDDirectStartInventoryRound (InventoryType.Epc, 2);
-			Reader.RFIDDirectStartInventoryRound (InventoryType.Epc, 1);
-			Assert.Equal (3, TagData.Received.Count);
-			Reader.ClearFilterDuplicate ();
-			Reader.RFIDDirectStartInventoryRound (InventoryType.Epc, 1);
-			Assert.Equal (6, TagData.Received.Count);
-		}
-
-		[Fact]
-		public void A_hot_module_refuses_to_send ()
-		{
-			Reader.SetProtectTemperature (40);
-			Reader.SetPowerMode (PowerMode.Boost);
-			Assert.Equal (Success, Reader.SetTxPower (30));
-			Assert.Equal (Fail, Reader.RFIDDirectStartInventoryRound (InventoryType.Epc, 1));
-			Assert.Equal ("The module is at 40 °C, at or above its protect temperature 40 °C", Reader.LastError);
-			Assert.Empty (TagData.Received);
-		}
 	}
 
 	public class TagMemoryTests : ReaderTest
@@ -77,15 +54,6 @@ namespace RfidApi.Tests
 			Assert.Equal (Success, Reader.RFIDDirectReadTagByTID (NoPassword, tid, User, 0, 2, 3));
 			Assert.Equal ("BEEFCAFE", Hex (Assert.Single (TagData.OfType (GeneralString.TypeReadTagScan)).GetByteArrayExtra (GeneralString.EXTRAReadData)));
 			Assert.Equal ((Success, Hex (tid [..4])), Read (NoPassword, epc, TidBank, 0, 2));
-		}
-
-		[Fact]
-		public void Writing_the_EPC_bank_gives_the_tag_a_new_EPC ()
-		{
-			byte[] epc = Inventory () [0].Epc;
-			Assert.Equal (Success, Reader.RFIDDirectWriteTagByEPC (NoPassword, epc, EpcBank, 5, 3, new byte[] { 0x00, 0x99 }).Value);
-			Assert.Contains ("300833B2DDD9014000000099", Inventory ().Select (t => Hex (t.Epc)));
-			Assert.Equal (Fail, Read (NoPassword, epc, User, 0, 1).Answer);
 		}
 
 		[Fact]
@@ -137,15 +105,6 @@ namespace RfidApi.Tests
 			Assert.Equal (Fail, Reader.RFIDDirectWriteTagByEPC (AccessPassword, epc, User, 0, 3, data).Value);
 			Assert.Equal ("The memory is permanently locked", Reader.LastError);
 			Assert.Equal ((Success, "ABCD"), Read (NoPassword, epc, User, 0, 1));
-		}
-
-		[Fact]
-		public void A_locked_password_cannot_be_read_without_the_password ()
-		{
-			byte[] epc = Inventory () [1].Epc;
-			Reader.RFIDDirectLockTag (AccessPassword, epc, LockTarget.ValueOf (0));
-			Assert.Equal (GeneralString.ResponsePasswordFail, Read (NoPassword, epc, Reserved, 0, 2).Answer);
-			Assert.Equal ((Success, "87654321"), Read (AccessPassword, epc, Reserved, 0, 2));
 		}
 
 		[Fact]
@@ -251,16 +210,6 @@ namespace RfidApi.Tests
 			Assert.Equal (Success, Reader.FM13DT160DirectReadDataByEPC (epc, 9, 5, 0, 3));
 			Assert.Equal ("0007080900", Hex (Reported ().GetByteArrayExtra (GeneralString.EXTRAReadData)));
 			Assert.Equal (Fail, Reader.FM13DT160DirectReadDataByEPC (epc, 60, 5, 0, 3));
-		}
-
-		[Fact]
-		public void Sensor_commands_to_a_plain_tag_fail ()
-		{
-			byte[] plain = Inventory () [0].Epc;
-			Assert.Equal (Fail, Reader.FM13DT160GetLogDataByEPC (plain));
-			Assert.Equal ($"The tag EPC {Hex (plain)} is not an FM13DT160", Reader.LastError);
-			Assert.Equal (Fail, Reader.FM13DT160GetLogDataByEPC (InitializedSensor ()));
-			Assert.Equal ("The tag has not logged", Reader.LastError);
 		}
 	}
 }

@@ -63,7 +63,6 @@ namespace Android.Content
 		}
 
 		public Intent PutExtra (string name, int value) => Put (name, value);
-		public Intent PutExtra (string name, bool value) => Put (name, value);
 		public Intent PutExtra (string name, string value) => Put (name, value);
 		public Intent PutExtra (string name, byte[] value) => Put (name, value?.Clone ());
 		public Intent PutExtra (string name, int[] value) => Put (name, value?.Clone ());
@@ -71,7 +70,6 @@ namespace Android.Content
 
 		public bool HasExtra (string name) => extras.ContainsKey (name);
 		public int GetIntExtra (string name, int defaultValue) => extras.TryGetValue (name, out object v) && v is int i ? i : defaultValue;
-		public bool GetBooleanExtra (string name, bool defaultValue) => extras.TryGetValue (name, out object v) && v is bool b ? b : defaultValue;
 		public string GetStringExtra (string name) => extras.TryGetValue (name, out object v) ? v as string : null;
 		public byte[] GetByteArrayExtra (string name) => extras.TryGetValue (name, out object v) ? v as byte[] : null;
 		public int[] GetIntArrayExtra (string name) => extras.TryGetValue (name, out object v) ? v as int[] : null;
@@ -121,8 +119,6 @@ namespace Android.Content
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		public virtual Context ApplicationContext => Android.App.Application.Context;
 
 		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
 		{

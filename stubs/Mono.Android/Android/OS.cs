@@ -32,7 +32,6 @@ namespace Android.OS
 	public enum ParcelableWriteFlags
 	{
 		None = 0,
-		ReturnValue = 1,
 	}
 
 	[Register ("android/os/Parcelable", "", "")]
@@ -62,14 +61,6 @@ namespace Android.OS
 
 		public static Parcel Obtain () => new Parcel ();
 
-		public void Recycle ()
-		{
-			values.Clear ();
-			position = 0;
-		}
-
-		public int DataSize () => values.Count;
-		public int DataPosition () => position;
 		public void SetDataPosition (int pos) => position = Math.Clamp (pos, 0, values.Count);
 
 		void Write (object value)
@@ -91,8 +82,5 @@ namespace Android.OS
 		public void WriteInt (int val) => Write (val);
 		public int ReadInt () => Read<int> ();
 		public void WriteString (string val) => Write (val);
-		public string ReadString () => Read<string> ();
-		public void WriteByteArray (byte[] b) => Write (b?.Clone ());
-		public byte[] CreateByteArray () => (byte[]) Read<byte[]> ()?.Clone ();
 	}
 }

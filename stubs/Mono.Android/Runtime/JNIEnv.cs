@@ -33,7 +33,6 @@ namespace Android.Runtime
 		// ---- references: every Java object keeps one handle, so these change nothing ----
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
 

@@ -54,8 +54,6 @@ namespace Android.Runtime
 		{
 			if (javaObject == null)
 				return IntPtr.Zero;
-			if (javaObject is Java.Lang.Object peer && peer.Handle != IntPtr.Zero && !ReferenceEquals (Target (peer.Handle), peer))
-				javaObject = Target (peer.Handle);
 			if (!handles.TryGetValue (javaObject, out IntPtr handle)) {
 				handle = new IntPtr (objects.Count);
 				objects.Add (javaObject);
@@ -108,7 +106,7 @@ namespace Android.Runtime
 		static bool IsJavaNamed (Type type) => type.Namespace != null && char.IsLower (type.Namespace [0]);
 
 		/// <summary>The Java name of a type (com/talvavel/rfid/PowerMode), or null when it is managed only.</summary>
-		public static string JavaName (Type type)
+		internal static string JavaName (Type type)
 		{
 			if (IsJavaNamed (type))
 				return type.FullName.Replace ('.', '/').Replace ('+', '$');
@@ -144,19 +142,13 @@ namespace Android.Runtime
 
 		// ---- signatures ----
 
-		public static string Descriptor (Type type)
+		internal static string Descriptor (Type type)
 		{
 			if (type == typeof (void)) return "V";
 			if (type == typeof (bool)) return "Z";
-			if (type == typeof (byte) || type == typeof (sbyte)) return "B";
-			if (type == typeof (char)) return "C";
-			if (type == typeof (short)) return "S";
+			if (type == typeof (byte)) return "B";
 			if (type == typeof (int)) return "I";
-			if (type == typeof (long)) return "J";
-			if (type == typeof (float)) return "F";
-			if (type == typeof (double)) return "D";
 			if (type == typeof (string)) return "Ljava/lang/String;";
-			if (type == typeof (object)) return "Ljava/lang/Object;";
 			if (type == typeof (ArrayList)) return "Ljava/util/ArrayList;";
 			if (type == typeof (IList)) return "Ljava/util/List;";
 			if (type.IsArray) return "[" + Descriptor (type.GetElementType ());
@@ -281,33 +273,15 @@ namespace Android.Runtime
 		{
 			switch (descriptor [0]) {
 			case 'Z': return value.z;
-			case 'B': return (byte) value.b;
-			case 'C': return value.c;
-			case 'S': return value.s;
 			case 'I': return value.i;
-			case 'J': return value.j;
-			case 'F': return value.f;
-			case 'D': return value.d;
 			default: return Target (value.l);
 			}
 		}
 
-		static object Call (MethodBase method, object target, object[] values)
-		{
-			try {
-				return method.Invoke (target, values);
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfoThrow (e.InnerException);
-				throw;
-			}
-		}
+		/// <summary>Calls a method; an exception it throws passes on as it is, as a Java exception does.</summary>
+		static object Call (MethodBase method, object target, object[] values) => method.Invoke (target, BindingFlags.DoNotWrapExceptions, null, values, null);
 
-		static void ExceptionDispatchInfoThrow (Exception e)
-		{
-			System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e).Throw ();
-		}
-
-		internal static unsafe IntPtr StartCreateInstance (IntPtr klass)
+		internal static IntPtr StartCreateInstance (IntPtr klass)
 		{
 			return Handle (RuntimeHelpers.GetUninitializedObject (Class (klass).Type));
 		}
@@ -349,7 +323,7 @@ namespace Android.Runtime
 			IntPtr self = Handle (target);
 			Delegate callback = Override (self, name, signature);
 			if (callback != null)
-				return CallConnector (callback, self, args.Select (a => a is string || a is Array || a is IList || !(a is ValueType) ? (object) Handle (a) : a).ToArray (), Split (signature) [^1]);
+				return CallConnector (callback, self, ToJni (args), Split (signature) [^1]);
 			MethodBase method = FindMethod (target.GetType (), name, signature, false)
 				?? throw new MissingMethodException ($"java.lang.NoSuchMethodError: {JavaName (target.GetType ())}.{name}{signature}");
 			return Call (method, target, args);
@@ -364,8 +338,11 @@ namespace Android.Runtime
 			IntPtr self = Handle (target);
 			Delegate callback = Override (self, name, signature)
 				?? throw new MissingMethodException ($"java.lang.AbstractMethodError: {JavaName (target.GetType ())}.{name}{signature}");
-			return CallConnector (callback, self, args.Select (a => a is string || a is Array || a is IList || !(a is ValueType) ? (object) Handle (a) : a).ToArray (), Split (signature) [^1]);
+			return CallConnector (callback, self, ToJni (args), Split (signature) [^1]);
 		}
+
+		/// <summary>Arguments as a connector takes them: a Java object as its handle.</summary>
+		static object[] ToJni (object[] args) => args.Select (a => a is ValueType ? a : Handle (a)).ToArray ();
 
 		static object CallConnector (Delegate callback, IntPtr self, object[] jniArgs, string returns)
 		{
@@ -373,13 +350,7 @@ namespace Android.Runtime
 			all [0] = IntPtr.Zero;
 			all [1] = self;
 			jniArgs.CopyTo (all, 2);
-			object result;
-			try {
-				result = callback.DynamicInvoke (all);
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfoThrow (e.InnerException);
-				throw;
-			}
+			object result = Call (callback.Method, callback.Target, all);
 			return returns [0] == 'L' || returns [0] == '[' ? Target ((IntPtr) result) : result;
 		}
 

@@ -132,15 +132,11 @@ namespace com.talvavel.rfidservice
 			return code;
 		}
 
-		/// <summary>
-		/// Whether the reader can take a command: it is on and no inventory is running; and for a command
-		/// that sends, the module is below its protect temperature.
-		/// </summary>
-		bool Ready (out int code, bool radio = false)
+		/// <summary>Whether the reader can take a command: it is on and no inventory is running.</summary>
+		bool Ready (out int code)
 		{
 			code = !poweredOn ? Fail ("The reader is shut down")
 				: scanning ? Fail ("The reader is busy with an inventory", RESPONSE_DEVICE_BUSY)
-				: radio && ModuleTemperatureNow () >= settings.ProtectTemperature ? Fail ($"The module is at {ModuleTemperatureNow ()} °C, at or above its protect temperature {settings.ProtectTemperature} °C")
 				: Ok;
 			return code == Ok;
 		}
@@ -189,9 +185,8 @@ namespace com.talvavel.rfidservice
 
 		public override PowerStatus GetPowerStatus () => new PowerStatus { PowerMin = Limits.Min, PowerMax = Limits.Max, PowerDefault = Limits.Default };
 
-		int ModuleTemperatureNow () => 25 + settings.TxPower / 2;
-
-		public override int GetModuleTemperature (ModuleTemperature temperature) => Get (temperature, new ModuleTemperature { Temperature = ModuleTemperatureNow () });
+		/// <summary>The module warms with its tx power.</summary>
+		public override int GetModuleTemperature (ModuleTemperature temperature) => Get (temperature, new ModuleTemperature { Temperature = 25 + settings.TxPower / 2 });
 
 		public override int GetBatteryLifePercent (DeviceVoltageInfo info)
 		{
@@ -359,7 +354,7 @@ namespace com.talvavel.rfidservice
 		/// <summary>Runs count rounds now; a count of 0 starts a continuous inventory, whose first round runs now.</summary>
 		public override int RFIDDirectStartInventoryRound (InventoryType type, int count)
 		{
-			if (!Ready (out int code, true))
+			if (!Ready (out int code))
 				return code;
 			if (type == null || count < 0)
 				return Fail ($"Invalid inventory: {type?.ToString () ?? "no type"}, {count} rounds");
@@ -455,21 +450,21 @@ namespace com.talvavel.rfidservice
 		static string Id (byte[] id) => id == null ? "null" : Convert.ToHexString (id);
 
 		public override int RFIDDirectReadTagByEPC (byte[] password, byte[] epc, RFIDMemoryBank bank, int start, int length, int retry)
-			=> Ready (out int code, true) ? Read (password, Find (epc, false), "EPC " + Id (epc), bank, start, length) : code;
+			=> Ready (out int code) ? Read (password, Find (epc, false), "EPC " + Id (epc), bank, start, length) : code;
 
 		public override int RFIDDirectReadTagByTID (byte[] password, byte[] tid, RFIDMemoryBank bank, int start, int length, int retry)
-			=> Ready (out int code, true) ? Read (password, Find (tid, true), "TID " + Id (tid), bank, start, length) : code;
+			=> Ready (out int code) ? Read (password, Find (tid, true), "TID " + Id (tid), bank, start, length) : code;
 
 		public override DeviceResponse RFIDDirectWriteTagByEPC (byte[] password, byte[] epc, RFIDMemoryBank bank, int start, int retry, byte[] data)
-			=> DeviceResponse.valueOf (Ready (out int code, true) ? Write (password, Find (epc, false), "EPC " + Id (epc), bank, start, data) : code);
+			=> DeviceResponse.valueOf (Ready (out int code) ? Write (password, Find (epc, false), "EPC " + Id (epc), bank, start, data) : code);
 
 		public override DeviceResponse RFIDDirectWriteTagByTID (byte[] password, byte[] tid, RFIDMemoryBank bank, int start, int retry, byte[] data)
-			=> DeviceResponse.valueOf (Ready (out int code, true) ? Write (password, Find (tid, true), "TID " + Id (tid), bank, start, data) : code);
+			=> DeviceResponse.valueOf (Ready (out int code) ? Write (password, Find (tid, true), "TID " + Id (tid), bank, start, data) : code);
 
 		/// <summary>Reads every tag in the field; it fails when no tag could be read.</summary>
 		public override int RFIDReadTagMassive (byte[] password, RFIDMemoryBank bank, int start, int length)
 		{
-			if (!Ready (out int code, true))
+			if (!Ready (out int code))
 				return code;
 			int[] codes = Live.ToList ().Select (t => Read (password, t, "EPC " + Id (t.VisibleEpc), bank, start, length)).ToArray ();
 			return codes.Contains (Ok) ? Ok : codes.DefaultIfEmpty (Fail ("No tag in the field")).First ();
@@ -478,7 +473,7 @@ namespace com.talvavel.rfidservice
 		/// <summary>Writes every tag in the field; it fails when a tag could not be written.</summary>
 		public override int RFIDWriteTagMassive (byte[] password, RFIDMemoryBank bank, byte[] data, int start, int length)
 		{
-			if (!Ready (out int code, true))
+			if (!Ready (out int code))
 				return code;
 			if (data == null || length * 2 != data.Length)
 				return Fail ($"{length} words do not match {data?.Length ?? 0} bytes of data");
@@ -490,7 +485,7 @@ namespace com.talvavel.rfidservice
 
 		DeviceResponse SetLock (byte[] password, byte[] epc, LockTarget target, int state)
 		{
-			if (!Ready (out int code, true))
+			if (!Ready (out int code))
 				return DeviceResponse.valueOf (code);
 			if (target == null)
 				return DeviceResponse.valueOf (Fail ("No lock target"));
@@ -511,7 +506,7 @@ namespace com.talvavel.rfidservice
 		/// <summary>A tag dies only with its own kill password, which must not be zero.</summary>
 		public override DeviceResponse RFIDDirectKillTag (byte[] password, byte[] epc)
 		{
-			if (!Ready (out int code, true))
+			if (!Ready (out int code))
 				return DeviceResponse.valueOf (code);
 			Tag tag = Find (epc, false);
 			if (tag == null)
@@ -535,7 +530,7 @@ namespace com.talvavel.rfidservice
 		/// <summary>The tag answers the challenge with it enciphered by its TID; it sends the answer or keeps it.</summary>
 		public override DeviceResponse RFIDDirectAuthenticateTag (byte[] password, RFIDMemoryBank bank, int start, byte[] filterdata, AuthenticateSenRep senrep, AuthenticateIncRepLen increplen, byte[] message, int retry)
 		{
-			if (!Ready (out int code, true))
+			if (!Ready (out int code))
 				return DeviceResponse.valueOf (code);
 			Tag tag = Selected (bank, start, filterdata);
 			code = Access (tag, password, 1, false, "matching " + Id (filterdata));
@@ -554,7 +549,7 @@ namespace com.talvavel.rfidservice
 		/// <summary>Hides parts of a tag: it needs the tag's access password, which must not be zero.</summary>
 		public override DeviceResponse RFIDDirectUntraceableTag (byte[] password, RFIDMemoryBank bank, int start, byte[] filterdata, UntraceableU u, int untraceable_epc, UntraceableTID tid, UntraceableUser user, UntraceableRange range, int retry)
 		{
-			if (!Ready (out int code, true))
+			if (!Ready (out int code))
 				return DeviceResponse.valueOf (code);
 			Tag tag = Selected (bank, start, filterdata);
 			if (tag == null)
@@ -574,7 +569,7 @@ namespace com.talvavel.rfidservice
 
 		int Sensing (byte[] epc, Func<Tag, int> command)
 		{
-			if (!Ready (out int code, true))
+			if (!Ready (out int code))
 				return code;
 			Tag tag = Find (epc, false);
 			if (tag == null)
@@ -591,7 +586,7 @@ namespace com.talvavel.rfidservice
 		/// <summary>Gives the sensor tag an EPC made from its TID.</summary>
 		public override int FM13DT160EPCInitialization (int retry)
 		{
-			if (!Ready (out int code, true))
+			if (!Ready (out int code))
 				return code;
 			Tag tag = Live.FirstOrDefault (t => t.Sensor);
 			if (tag == null)

@@ -255,27 +255,24 @@ namespace Android.Runtime
 				target = Target (self) ?? throw new NullReferenceException ($"java.lang.NullPointerException: {method.Name}{method.Signature} on null");
 				if (virtualCall) {
 					Delegate callback = Override (self, method.Name, method.Signature);
-					if (callback != null) {
-						var jni = new object [method.Parameters.Length];
-						for (int i = 0; i < jni.Length; i++)
-							jni [i] = method.Parameters [i] [0] == 'L' || method.Parameters [i] [0] == '[' ? args [i].l : FromJni (method.Parameters [i], args [i]);
-						return CallConnector (callback, self, jni, method.Return);
-					}
+					if (callback != null)
+						return CallConnector (callback, self, Values (method, args, true), method.Return);
 				}
 			}
-			var values = new object [method.Parameters.Length];
-			for (int i = 0; i < values.Length; i++)
-				values [i] = FromJni (method.Parameters [i], args [i]);
-			return Call (method.Method, target, values);
+			return Call (method.Method, target, Values (method, args, false));
 		}
 
-		static object FromJni (string descriptor, JValue value)
+		/// <summary>The arguments of a call; a Java object is its handle for a connector, else the object.</summary>
+		static unsafe object[] Values (JavaMethod method, JValue* args, bool handles)
 		{
-			switch (descriptor [0]) {
-			case 'Z': return value.z;
-			case 'I': return value.i;
-			default: return Target (value.l);
-			}
+			var values = new object [method.Parameters.Length];
+			for (int i = 0; i < values.Length; i++)
+				values [i] = method.Parameters [i] [0] switch {
+					'Z' => args [i].z,
+					'I' => args [i].i,
+					_ => handles ? args [i].l : Target (args [i].l),
+				};
+			return values;
 		}
 
 		/// <summary>Calls a method; an exception it throws passes on as it is, as a Java exception does.</summary>
@@ -289,10 +286,7 @@ namespace Android.Runtime
 		internal static unsafe void FinishCreateInstance (IntPtr self, IntPtr methodId, JValue* args)
 		{
 			JavaMethod ctor = Method (methodId);
-			var values = new object [ctor.Parameters.Length];
-			for (int i = 0; i < values.Length; i++)
-				values [i] = FromJni (ctor.Parameters [i], args [i]);
-			Call (ctor.Method, Target (self), values);
+			Call (ctor.Method, Target (self), Values (ctor, args, false));
 		}
 
 		/// <summary>A managed subclass of a bound class gets a Java object of the bound Java class.</summary>

@@ -78,6 +78,14 @@ namespace RfidApi.Tests
 			public override int TxPower => 42;
 			public override int RFIDDirectStartInventoryRound (InventoryType p0, int p1) => p0.Value * 100 + p1;
 			public override DeviceResponse RFIDDirectLockTag (byte[] p0, byte[] p1, LockTarget p2) => DeviceResponse.ValueOf (p1.Length == 12 ? p2.Value : -1);
+
+			public string Written;
+
+			public override DeviceResponse RFIDDirectWriteTagByEPC (byte[] p0, byte[] p1, RFIDMemoryBank p2, int p3, int p4, byte[] p5)
+			{
+				Written = $"{Convert.ToHexString (p0)} {Convert.ToHexString (p1)} {p2.Value} {p3} {p4} {Convert.ToHexString (p5)}";
+				return DeviceResponse.ValueOf (GeneralString.ResponseOperationSuccess);
+			}
 		}
 
 		[Fact]
@@ -119,7 +127,7 @@ namespace RfidApi.Tests
 		}
 
 		[Fact]
-		public void Defaults_answer_for_a_binder_that_is_not_the_service ()
+		public void Defaults_and_an_app_class_that_implements_the_interface_answer_for_a_binder_that_is_not_the_service ()
 		{
 			var plain = new RfidServiceInterfaceDefault ();
 			Assert.Equal ((0, null, false), (plain.TxPower, plain.ServiceVersion, plain.ConnectionStatus));
@@ -129,12 +137,17 @@ namespace RfidApi.Tests
 			Assert.IsNotAssignableFrom<RfidServiceInterfaceStub> (other);
 			Assert.Equal (0, other.TxPower);
 
+			// Java calls the app's class through the interface's connectors; it passes each call on to the subclass of the default.
 			var answering = new Answering ();
-			Assert.True (RfidServiceInterfaceStub.SetDefaultImpl (answering));
-			Assert.Same (answering, RfidServiceInterfaceStub.DefaultImpl);
+			var direct = new DirectImplementation { Implementation = answering };
+			Assert.True (RfidServiceInterfaceStub.SetDefaultImpl (direct));
+			Assert.Same (direct, RfidServiceInterfaceStub.DefaultImpl);
 			Assert.Equal (42, other.TxPower);
 			Assert.Equal (203, other.RFIDDirectStartInventoryRound (InventoryType.EpcAndTid, 3));
 			Assert.Equal (GeneralString.ResponseOperationFinish, other.RFIDDirectLockTag (new byte [4], new byte [12], LockTarget.ValueOf (1)).Value);
+			byte[] epc = Convert.FromHexString ("E2801160600002054D1F3A01");
+			Assert.Equal (Success, other.RFIDDirectWriteTagByEPC (Convert.FromHexString ("12345678"), epc, RFIDMemoryBank.ValueOf (3), 2, 5, Convert.FromHexString ("CAFEBABE")).Value);
+			Assert.Equal ("12345678 E2801160600002054D1F3A01 3 2 5 CAFEBABE", answering.Written);
 			Assert.Null (other.ServiceVersion);
 			Assert.Throws<InvalidOperationException> (() => RfidServiceInterfaceStub.SetDefaultImpl (new Answering ()));
 		}

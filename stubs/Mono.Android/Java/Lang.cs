@@ -7,7 +7,8 @@ namespace Java.Lang
 {
 	/// <summary>
 	/// A managed peer of a Java object. Bound classes wrap a Java object through the handle
-	/// constructor; host types (made with the no-argument constructor) are their own Java objects.
+	/// constructor; host types (made with the no-argument constructor) are their own Java objects,
+	/// and an app's class that implements a bound interface gets a Java object of that interface.
 	/// </summary>
 	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
 	public class Object : IJavaObject, IDisposable
@@ -16,7 +17,7 @@ namespace Java.Lang
 
 		public Object ()
 		{
-			SetHandle (JavaVM.Handle (this), JniHandleOwnership.DoNotTransfer);
+			SetHandle (JavaVM.NewObject (this), JniHandleOwnership.DoNotTransfer);
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)

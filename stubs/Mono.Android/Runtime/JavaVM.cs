@@ -278,6 +278,26 @@ namespace Android.Runtime
 		/// <summary>Calls a method; an exception it throws passes on as it is, as a Java exception does.</summary>
 		static object Call (MethodBase method, object target, object[] values) => method.Invoke (target, BindingFlags.DoNotWrapExceptions, null, values, null);
 
+		/// <summary>
+		/// The Java object of a managed class that derives from no bound class: the object itself, or,
+		/// where it implements a bound interface, an object of that Java interface whose methods are
+		/// native, as the Java wrapper that Xamarin.Android generates for such a class is.
+		/// </summary>
+		internal static IntPtr NewObject (Java.Lang.Object peer)
+		{
+			string javaInterface = peer.GetType ().GetInterfaces ()
+				.Where (i => i.Assembly != typeof (JavaVM).Assembly)
+				.Select (i => i.GetCustomAttribute<RegisterAttribute> (false)?.Name)
+				.FirstOrDefault (name => name != null);
+			return Handle (javaInterface == null ? peer : DispatchProxy.Create (Class (FindClass (javaInterface)).Type, typeof (NativeMethods)));
+		}
+
+		/// <summary>Each method runs the managed peer's member through its connector.</summary>
+		internal class NativeMethods : DispatchProxy
+		{
+			protected override object Invoke (MethodInfo targetMethod, object[] args) => Native (this, targetMethod.Name, Signature (targetMethod), args);
+		}
+
 		internal static IntPtr StartCreateInstance (IntPtr klass)
 		{
 			return Handle (RuntimeHelpers.GetUninitializedObject (Class (klass).Type));
@@ -367,14 +387,24 @@ namespace Android.Runtime
 				if (!IsBound (type))
 					continue;
 				foreach (MethodInfo method in type.GetMethods (Declared)) {
-					RegisterAttribute register = method.GetCustomAttribute<RegisterAttribute> (false);
-					if (register == null || register.Name != name || register.Signature != signature || string.IsNullOrEmpty (register.Connector))
+					if (!Registers (method, name, signature, out RegisterAttribute register))
 						continue;
 					MethodInfo implementation = MostDerived (peerType, method);
 					return IsBound (implementation.DeclaringType) ? null : Handler (type, register.Connector);
 				}
 			}
+			// A bound interface that the managed class implements itself: its connectors name the interface's invoker.
+			foreach (Type type in peerType.GetInterfaces ())
+				foreach (MethodInfo method in type.GetMethods ())
+					if (Registers (method, name, signature, out RegisterAttribute register))
+						return Handler (type, register.Connector);
 			return null;
+		}
+
+		static bool Registers (MethodInfo method, string name, string signature, out RegisterAttribute register)
+		{
+			register = method.GetCustomAttribute<RegisterAttribute> (false);
+			return register != null && register.Name == name && register.Signature == signature && !string.IsNullOrEmpty (register.Connector);
 		}
 
 		static MethodInfo MostDerived (Type peerType, MethodInfo method)

@@ -46,7 +46,7 @@ namespace Com.Talvavel.Rfid
 				try {
 					// A field ID is tied to the class it came from, so all these lookups go
 					// through class_ref rather than the object's runtime class.
-					JNIEnv.SetField (Handle, Count_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, Count_jfieldId, value);
 				} finally {
 				}
 			}
@@ -65,7 +65,7 @@ namespace Com.Talvavel.Rfid
 				if (Date_jfieldId == IntPtr.Zero)
 					Date_jfieldId = JNIEnv.GetFieldID (class_ref, "Date", "I");
 				try {
-					JNIEnv.SetField (Handle, Date_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, Date_jfieldId, value);
 				} finally {
 				}
 			}
@@ -88,7 +88,7 @@ namespace Com.Talvavel.Rfid
 				if (GMT_jfieldId == IntPtr.Zero)
 					GMT_jfieldId = JNIEnv.GetFieldID (class_ref, "GMT", "I");
 				try {
-					JNIEnv.SetField (Handle, GMT_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, GMT_jfieldId, value);
 				} finally {
 				}
 			}
@@ -107,7 +107,7 @@ namespace Com.Talvavel.Rfid
 				if (Hour_jfieldId == IntPtr.Zero)
 					Hour_jfieldId = JNIEnv.GetFieldID (class_ref, "Hour", "I");
 				try {
-					JNIEnv.SetField (Handle, Hour_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, Hour_jfieldId, value);
 				} finally {
 				}
 			}
@@ -126,7 +126,7 @@ namespace Com.Talvavel.Rfid
 				if (Interval_jfieldId == IntPtr.Zero)
 					Interval_jfieldId = JNIEnv.GetFieldID (class_ref, "Interval", "I");
 				try {
-					JNIEnv.SetField (Handle, Interval_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, Interval_jfieldId, value);
 				} finally {
 				}
 			}
@@ -145,7 +145,7 @@ namespace Com.Talvavel.Rfid
 				if (MaxTemperature_jfieldId == IntPtr.Zero)
 					MaxTemperature_jfieldId = JNIEnv.GetFieldID (class_ref, "MaxTemperature", "I");
 				try {
-					JNIEnv.SetField (Handle, MaxTemperature_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, MaxTemperature_jfieldId, value);
 				} finally {
 				}
 			}
@@ -164,7 +164,7 @@ namespace Com.Talvavel.Rfid
 				if (MinTemperature_jfieldId == IntPtr.Zero)
 					MinTemperature_jfieldId = JNIEnv.GetFieldID (class_ref, "MinTemperature", "I");
 				try {
-					JNIEnv.SetField (Handle, MinTemperature_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, MinTemperature_jfieldId, value);
 				} finally {
 				}
 			}
@@ -183,7 +183,7 @@ namespace Com.Talvavel.Rfid
 				if (Minute_jfieldId == IntPtr.Zero)
 					Minute_jfieldId = JNIEnv.GetFieldID (class_ref, "Minute", "I");
 				try {
-					JNIEnv.SetField (Handle, Minute_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, Minute_jfieldId, value);
 				} finally {
 				}
 			}
@@ -202,7 +202,7 @@ namespace Com.Talvavel.Rfid
 				if (Month_jfieldId == IntPtr.Zero)
 					Month_jfieldId = JNIEnv.GetFieldID (class_ref, "Month", "I");
 				try {
-					JNIEnv.SetField (Handle, Month_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, Month_jfieldId, value);
 				} finally {
 				}
 			}
@@ -224,7 +224,7 @@ namespace Com.Talvavel.Rfid
 				if (STDelay_jfieldId == IntPtr.Zero)
 					STDelay_jfieldId = JNIEnv.GetFieldID (class_ref, "STDelay", "I");
 				try {
-					JNIEnv.SetField (Handle, STDelay_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, STDelay_jfieldId, value);
 				} finally {
 				}
 			}
@@ -243,7 +243,7 @@ namespace Com.Talvavel.Rfid
 				if (Second_jfieldId == IntPtr.Zero)
 					Second_jfieldId = JNIEnv.GetFieldID (class_ref, "Second", "I");
 				try {
-					JNIEnv.SetField (Handle, Second_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, Second_jfieldId, value);
 				} finally {
 				}
 			}
@@ -262,7 +262,7 @@ namespace Com.Talvavel.Rfid
 				if (UpdateStatus_jfieldId == IntPtr.Zero)
 					UpdateStatus_jfieldId = JNIEnv.GetFieldID (class_ref, "UpdateStatus", "I");
 				try {
-					JNIEnv.SetField (Handle, UpdateStatus_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, UpdateStatus_jfieldId, value);
 				} finally {
 				}
 			}
@@ -281,7 +281,7 @@ namespace Com.Talvavel.Rfid
 				if (ValidCount_jfieldId == IntPtr.Zero)
 					ValidCount_jfieldId = JNIEnv.GetFieldID (class_ref, "ValidCount", "I");
 				try {
-					JNIEnv.SetField (Handle, ValidCount_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, ValidCount_jfieldId, value);
 				} finally {
 				}
 			}
@@ -300,7 +300,7 @@ namespace Com.Talvavel.Rfid
 				if (Year_jfieldId == IntPtr.Zero)
 					Year_jfieldId = JNIEnv.GetFieldID (class_ref, "Year", "I");
 				try {
-					JNIEnv.SetField (Handle, Year_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, Year_jfieldId, value);
 				} finally {
 				}
 			}

@@ -31,7 +31,7 @@ namespace Com.Talvavel.Rfidapi
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[global::Android.Runtime.Register ("DEBUG")]
-		public const bool Debug = (bool) true;
+		public const bool Debug = true;
 
 		/// <summary>
 		/// This constructor wraps an existing Java object, so no new Java instance is created.

@@ -16,8 +16,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		{
 			// This identifier is not read in this method; the Register attribute and the
 			// GetMethodID strings carry the signature that must match the Java method.
-			const string __id = "FM13DT160LEDcCtrlByEPC.([BZII)I";
-
 			// The method ID is looked up once and cached in a static field; later calls skip the
 			// reflection-style lookup. The nonvirtual branch looks up its ID on every call.
 			if (id_FM13DT160LEDcCtrlByEPC_arrayBZII == IntPtr.Zero)
@@ -99,8 +97,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		[Register ("FM13DT160StartLoggingByEPC", "([BIIIIIII)I", "GetFM13DT160StartLoggingByEPC_arrayBIIIIIIIHandler")]
 		public virtual unsafe int FM13DT160StartLoggingByEPC (byte[] epc, int StartDelay, int Interval, int minTemperature, int maxTemperature, int count, int start, int retry)
 		{
-			const string __id = "FM13DT160StartLoggingByEPC.([BIIIIIII)I";
-
 			if (id_FM13DT160StartLoggingByEPC_arrayBIIIIIII == IntPtr.Zero)
 				id_FM13DT160StartLoggingByEPC_arrayBIIIIIII = JNIEnv.GetMethodID (class_ref, "FM13DT160StartLoggingByEPC", "([BIIIIIII)I");
 			IntPtr native_epc = JNIEnv.NewArray (epc);
@@ -160,8 +156,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		[Register ("FM13DT160StopLoggingByEPC", "([BII)I", "GetFM13DT160StopLoggingByEPC_arrayBIIHandler")]
 		public virtual unsafe int FM13DT160StopLoggingByEPC (byte[] epc, int start, int retry)
 		{
-			const string __id = "FM13DT160StopLoggingByEPC.([BII)I";
-
 			if (id_FM13DT160StopLoggingByEPC_arrayBII == IntPtr.Zero)
 				id_FM13DT160StopLoggingByEPC_arrayBII = JNIEnv.GetMethodID (class_ref, "FM13DT160StopLoggingByEPC", "([BII)I");
 			IntPtr native_epc = JNIEnv.NewArray (epc);
@@ -211,8 +205,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		[Register ("FirmwareUpdate", "(Ljava/lang/String;)I", "GetFirmwareUpdate_Ljava_lang_String_Handler")]
 		public virtual unsafe int FirmwareUpdate (string path)
 		{
-			const string __id = "FirmwareUpdate.(Ljava/lang/String;)I";
-
 			if (id_FirmwareUpdate_Ljava_lang_String_ == IntPtr.Zero)
 				id_FirmwareUpdate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "FirmwareUpdate", "(Ljava/lang/String;)I");
 			// A new Java string is made for each call and its local reference is released in
@@ -260,8 +252,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		[Register ("GetAllGen2", "(Lcom/talvavel/rfid/AllGen2Settings;)I", "GetGetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_Handler")]
 		public virtual unsafe int GetAllGen2 (global::Com.Talvavel.Rfid.AllGen2Settings allsettings)
 		{
-			const string __id = "GetAllGen2.(Lcom/talvavel/rfid/AllGen2Settings;)I";
-
 			if (id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_ == IntPtr.Zero)
 				id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_ = JNIEnv.GetMethodID (class_ref, "GetAllGen2", "(Lcom/talvavel/rfid/AllGen2Settings;)I");
 			try {
@@ -301,8 +291,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		[Register ("GetAllQValue", "(Lcom/talvavel/rfid/AllQValue;)I", "GetGetAllQValue_Lcom_talvavel_rfid_AllQValue_Handler")]
 		public virtual unsafe int GetAllQValue (global::Com.Talvavel.Rfid.AllQValue allq)
 		{
-			const string __id = "GetAllQValue.(Lcom/talvavel/rfid/AllQValue;)I";
-
 			if (id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_ == IntPtr.Zero)
 				id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_ = JNIEnv.GetMethodID (class_ref, "GetAllQValue", "(Lcom/talvavel/rfid/AllQValue;)I");
 			try {
@@ -340,8 +328,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		[Register ("GetAllRFLink", "(Lcom/talvavel/rfid/AllRFLink;)I", "GetGetAllRFLink_Lcom_talvavel_rfid_AllRFLink_Handler")]
 		public virtual unsafe int GetAllRFLink (global::Com.Talvavel.Rfid.AllRFLink allrf)
 		{
-			const string __id = "GetAllRFLink.(Lcom/talvavel/rfid/AllRFLink;)I";
-
 			if (id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_ == IntPtr.Zero)
 				id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_ = JNIEnv.GetMethodID (class_ref, "GetAllRFLink", "(Lcom/talvavel/rfid/AllRFLink;)I");
 			try {
@@ -380,8 +366,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		[Register ("GetBatteryLifePercent", "(Lcom/talvavel/rfid/DeviceVoltageInfo;)I", "GetGetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_Handler")]
 		public virtual unsafe int GetBatteryLifePercent (global::Com.Talvavel.Rfid.DeviceVoltageInfo info)
 		{
-			const string __id = "GetBatteryLifePercent.(Lcom/talvavel/rfid/DeviceVoltageInfo;)I";
-
 			if (id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_ == IntPtr.Zero)
 				id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_ = JNIEnv.GetMethodID (class_ref, "GetBatteryLifePercent", "(Lcom/talvavel/rfid/DeviceVoltageInfo;)I");
 			try {
@@ -420,8 +404,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		[Register ("GetContinuousInventoryTime", "(Lcom/talvavel/rfid/ContinuousInventoryTime;)I", "GetGetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_Handler")]
 		public virtual unsafe int GetContinuousInventoryTime (global::Com.Talvavel.Rfid.ContinuousInventoryTime time)
 		{
-			const string __id = "GetContinuousInventoryTime.(Lcom/talvavel/rfid/ContinuousInventoryTime;)I";
-
 			if (id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_ == IntPtr.Zero)
 				id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_ = JNIEnv.GetMethodID (class_ref, "GetContinuousInventoryTime", "(Lcom/talvavel/rfid/ContinuousInventoryTime;)I");
 			try {
@@ -460,8 +442,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		[Register ("GetDataOutputSettings", "(Lcom/talvavel/rfid/RfidOutputConfiguration;)I", "GetGetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_Handler")]
 		public virtual unsafe int GetDataOutputSettings (global::Com.Talvavel.Rfid.RfidOutputConfiguration settings)
 		{
-			const string __id = "GetDataOutputSettings.(Lcom/talvavel/rfid/RfidOutputConfiguration;)I";
-
 			if (id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_ == IntPtr.Zero)
 				id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_ = JNIEnv.GetMethodID (class_ref, "GetDataOutputSettings", "(Lcom/talvavel/rfid/RfidOutputConfiguration;)I");
 			try {
@@ -499,8 +479,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		[Register ("GetExcludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I", "GetGetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_Handler")]
 		public virtual unsafe int GetExcludedEPCFilter (global::Com.Talvavel.Rfid.RfidEpcFilter epcfilter)
 		{
-			const string __id = "GetExcludedEPCFilter.(Lcom/talvavel/rfid/RfidEpcFilter;)I";
-
 			if (id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_ == IntPtr.Zero)
 				id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_ = JNIEnv.GetMethodID (class_ref, "GetExcludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I");
 			try {

@@ -11,7 +11,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		{
 			// The descriptor must stay byte-for-byte equal to the one in Register and GetMethodID,
 			// or the lookup fails at run time.
-			const string __id = "SetIncludedEPCFilter.(Lcom/talvavel/rfid/RfidEpcFilter;)I";
 			// The method ID is looked up on first use and kept in a static field. Two threads
 			// racing here both store the same ID, so a repeated lookup costs time but is harmless.
 			if (id_SetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_ == IntPtr.Zero)
@@ -75,7 +74,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetJapanChannel", "(Lcom/talvavel/rfid/JapanChannel;)I", "GetSetJapanChannel_Lcom_talvavel_rfid_JapanChannel_Handler")]
 		public virtual unsafe int SetJapanChannel (global::Com.Talvavel.Rfid.JapanChannel channel)
 		{
-			const string __id = "SetJapanChannel.(Lcom/talvavel/rfid/JapanChannel;)I";
 			// Cached per method. A wrong signature string here gives a zero or failed lookup on
 			// the first call, not at load.
 			if (id_SetJapanChannel_Lcom_talvavel_rfid_JapanChannel_ == IntPtr.Zero)
@@ -124,7 +122,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetNotification", "(Lcom/talvavel/rfid/NotificationParams;)I", "GetSetNotification_Lcom_talvavel_rfid_NotificationParams_Handler")]
 		public virtual unsafe int SetNotification (global::Com.Talvavel.Rfid.NotificationParams settings)
 		{
-			const string __id = "SetNotification.(Lcom/talvavel/rfid/NotificationParams;)I";
 			if (id_SetNotification_Lcom_talvavel_rfid_NotificationParams_ == IntPtr.Zero)
 				id_SetNotification_Lcom_talvavel_rfid_NotificationParams_ = JNIEnv.GetMethodID (class_ref, "SetNotification", "(Lcom/talvavel/rfid/NotificationParams;)I");
 			try {
@@ -168,7 +165,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetPowerMode", "(Lcom/talvavel/rfid/PowerMode;)I", "GetSetPowerMode_Lcom_talvavel_rfid_PowerMode_Handler")]
 		public virtual unsafe int SetPowerMode (global::Com.Talvavel.Rfid.PowerMode mode)
 		{
-			const string __id = "SetPowerMode.(Lcom/talvavel/rfid/PowerMode;)I";
 			if (id_SetPowerMode_Lcom_talvavel_rfid_PowerMode_ == IntPtr.Zero)
 				id_SetPowerMode_Lcom_talvavel_rfid_PowerMode_ = JNIEnv.GetMethodID (class_ref, "SetPowerMode", "(Lcom/talvavel/rfid/PowerMode;)I");
 			try {
@@ -214,7 +210,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetProtectTemperature", "(I)I", "GetSetProtectTemperature_IHandler")]
 		public virtual unsafe int SetProtectTemperature (int pt)
 		{
-			const string __id = "SetProtectTemperature.(I)I";
 			if (id_SetProtectTemperature_I == IntPtr.Zero)
 				id_SetProtectTemperature_I = JNIEnv.GetMethodID (class_ref, "SetProtectTemperature", "(I)I");
 			try {
@@ -256,7 +251,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetQValue", "(Lcom/talvavel/rfid/QValue;)I", "GetSetQValue_Lcom_talvavel_rfid_QValue_Handler")]
 		public virtual unsafe int SetQValue (global::Com.Talvavel.Rfid.QValue value)
 		{
-			const string __id = "SetQValue.(Lcom/talvavel/rfid/QValue;)I";
 			if (id_SetQValue_Lcom_talvavel_rfid_QValue_ == IntPtr.Zero)
 				id_SetQValue_Lcom_talvavel_rfid_QValue_ = JNIEnv.GetMethodID (class_ref, "SetQValue", "(Lcom/talvavel/rfid/QValue;)I");
 			try {
@@ -296,7 +290,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetRFIDMode", "(Lcom/talvavel/rfid/RFIDMode;)I", "GetSetRFIDMode_Lcom_talvavel_rfid_RFIDMode_Handler")]
 		public virtual unsafe int SetRFIDMode (global::Com.Talvavel.Rfid.RFIDMode mode)
 		{
-			const string __id = "SetRFIDMode.(Lcom/talvavel/rfid/RFIDMode;)I";
 			if (id_SetRFIDMode_Lcom_talvavel_rfid_RFIDMode_ == IntPtr.Zero)
 				id_SetRFIDMode_Lcom_talvavel_rfid_RFIDMode_ = JNIEnv.GetMethodID (class_ref, "SetRFIDMode", "(Lcom/talvavel/rfid/RFIDMode;)I");
 			try {
@@ -338,7 +331,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetRFIDSwitchStatus", "(Z)I", "GetSetRFIDSwitchStatus_ZHandler")]
 		public virtual unsafe int SetRFIDSwitchStatus (bool Status)
 		{
-			const string __id = "SetRFIDSwitchStatus.(Z)I";
 			if (id_SetRFIDSwitchStatus_Z == IntPtr.Zero)
 				id_SetRFIDSwitchStatus_Z = JNIEnv.GetMethodID (class_ref, "SetRFIDSwitchStatus", "(Z)I");
 			try {
@@ -381,7 +373,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetRFIDSwitchStatus_EX", "(I)I", "GetSetRFIDSwitchStatus_EX_IHandler")]
 		public virtual unsafe int SetRFIDSwitchStatus_EX (int Status)
 		{
-			const string __id = "SetRFIDSwitchStatus_EX.(I)I";
 			// This ID is separate from id_SetRFIDSwitchStatus_Z, because the "(I)I" and "(Z)I"
 			// overloads resolve to different Java methods.
 			if (id_SetRFIDSwitchStatus_EX_I == IntPtr.Zero)
@@ -423,7 +414,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetRFLink", "(Lcom/talvavel/rfid/RFLink;)I", "GetSetRFLink_Lcom_talvavel_rfid_RFLink_Handler")]
 		public virtual unsafe int SetRFLink (global::Com.Talvavel.Rfid.RFLink link)
 		{
-			const string __id = "SetRFLink.(Lcom/talvavel/rfid/RFLink;)I";
 			if (id_SetRFLink_Lcom_talvavel_rfid_RFLink_ == IntPtr.Zero)
 				id_SetRFLink_Lcom_talvavel_rfid_RFLink_ = JNIEnv.GetMethodID (class_ref, "SetRFLink", "(Lcom/talvavel/rfid/RFLink;)I");
 			try {
@@ -465,7 +455,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetRecognizedEPCEncoding", "(Lcom/talvavel/rfid/EPCEncodingScheme;)I", "GetSetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_Handler")]
 		public virtual unsafe int SetRecognizedEPCEncoding (global::Com.Talvavel.Rfid.EPCEncodingScheme encoding)
 		{
-			const string __id = "SetRecognizedEPCEncoding.(Lcom/talvavel/rfid/EPCEncodingScheme;)I";
 			if (id_SetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_ == IntPtr.Zero)
 				id_SetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_ = JNIEnv.GetMethodID (class_ref, "SetRecognizedEPCEncoding", "(Lcom/talvavel/rfid/EPCEncodingScheme;)I");
 			try {
@@ -505,7 +494,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetScanMode", "(Lcom/talvavel/rfid/ScanMode;)I", "GetSetScanMode_Lcom_talvavel_rfid_ScanMode_Handler")]
 		public virtual unsafe int SetScanMode (global::Com.Talvavel.Rfid.ScanMode mode)
 		{
-			const string __id = "SetScanMode.(Lcom/talvavel/rfid/ScanMode;)I";
 			if (id_SetScanMode_Lcom_talvavel_rfid_ScanMode_ == IntPtr.Zero)
 				id_SetScanMode_Lcom_talvavel_rfid_ScanMode_ = JNIEnv.GetMethodID (class_ref, "SetScanMode", "(Lcom/talvavel/rfid/ScanMode;)I");
 			try {
@@ -547,7 +535,6 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetSwitchMode", "(Lcom/talvavel/rfid/SwitchMode;)I", "GetSetSwitchMode_Lcom_talvavel_rfid_SwitchMode_Handler")]
 		public virtual unsafe int SetSwitchMode (global::Com.Talvavel.Rfid.SwitchMode mode)
 		{
-			const string __id = "SetSwitchMode.(Lcom/talvavel/rfid/SwitchMode;)I";
 			if (id_SetSwitchMode_Lcom_talvavel_rfid_SwitchMode_ == IntPtr.Zero)
 				id_SetSwitchMode_Lcom_talvavel_rfid_SwitchMode_ = JNIEnv.GetMethodID (class_ref, "SetSwitchMode", "(Lcom/talvavel/rfid/SwitchMode;)I");
 			try {

@@ -188,18 +188,15 @@ namespace Com.Talvavel.Rfid
 					id_getValue = Android.Runtime.JNIEnv.GetMethodID(class_ref, "getValue", "()I");
 				}
 
-				int result;
 				try
 				{
 					// Calls the Java getValue on this constant's handle; the returned number is
 					// the one ValueOf(int) takes.
-					result = Android.Runtime.JNIEnv.CallIntMethod(base.Handle, id_getValue);
+					return Android.Runtime.JNIEnv.CallIntMethod(base.Handle, id_getValue);
 				}
 				finally
 				{
 				}
-
-				return result;
 			}
 		}
 
@@ -262,18 +259,18 @@ namespace Com.Talvavel.Rfid
 
 			// The managed string is copied into a new Java string whose local reference this
 			// method owns.
-			IntPtr intPtr = Android.Runtime.JNIEnv.NewString(p0);
+			IntPtr native_p0 = Android.Runtime.JNIEnv.NewString(p0);
 			try
 			{
 				Android.Runtime.JValue* _args = stackalloc Android.Runtime.JValue[1];
-				_args[0] = new Android.Runtime.JValue(intPtr);
+				_args[0] = new Android.Runtime.JValue(native_p0);
 				return Java.Lang.Object.GetObject<Com.Talvavel.Rfid.PowerMode>(Android.Runtime.JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, _args), Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			finally
 			{
 				// Deletes the Java string's local reference even when the call throws, so repeated
 				// lookups do not use up the local reference table.
-				Android.Runtime.JNIEnv.DeleteLocalRef(intPtr);
+				Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
 			}
 		}
 

@@ -17,105 +17,101 @@ namespace Com.Talvavel.Rfid
 		/// old key.
 		/// </summary>
 		[global::Android.Runtime.Register ("EXTRA_DATA1")]
-		public const string ExtraData1 = (string) "data1";
+		public const string ExtraData1 = "data1";
 
 		[global::Android.Runtime.Register ("EXTRA_DATA1_LENGTH")]
-		public const string ExtraData1Length = (string) "length1";
+		public const string ExtraData1Length = "length1";
 
 		[global::Android.Runtime.Register ("EXTRA_DATA2")]
-		public const string ExtraData2 = (string) "data2";
+		public const string ExtraData2 = "data2";
 
 		[global::Android.Runtime.Register ("EXTRA_DATA2_LENGTH")]
-		public const string ExtraData2Length = (string) "length2";
+		public const string ExtraData2Length = "length2";
 
 		[global::Android.Runtime.Register ("EXTRA_DATA_RSSI")]
-		public const string ExtraDataRssi = (string) "rssi";
+		public const string ExtraDataRssi = "rssi";
 
 		[global::Android.Runtime.Register ("EXTRA_DATA_TYPE")]
-		public const string ExtraDataType = (string) "type";
+		public const string ExtraDataType = "type";
 
 		[global::Android.Runtime.Register ("EXTRA_EPC")]
-		public const string ExtraEpc = (string) "EPC";
+		public const string ExtraEpc = "EPC";
 
 		[global::Android.Runtime.Register ("EXTRA_EPC_LENGTH")]
-		public const string ExtraEpcLength = (string) "EPC_length";
+		public const string ExtraEpcLength = "EPC_length";
 
 		[global::Android.Runtime.Register ("EXTRA_EVENT_MASK")]
-		public const string ExtraEventMask = (string) "mask";
+		public const string ExtraEventMask = "mask";
 
 		[global::Android.Runtime.Register ("EXTRA_FM13DT160_LogData")]
-		public const string EXTRAFM13DT160LogData = (string) "FM13DT160_LogData";
+		public const string EXTRAFM13DT160LogData = "FM13DT160_LogData";
 
 		[global::Android.Runtime.Register ("EXTRA_FM13DT160_LogStartTime")]
-		public const string EXTRAFM13DT160LogStartTime = (string) "FM13DT160_LogStartTime";
+		public const string EXTRAFM13DT160LogStartTime = "FM13DT160_LogStartTime";
 
 		[global::Android.Runtime.Register ("EXTRA_FM13DT160_RealTime_LoggerStatus")]
-		public const string EXTRAFM13DT160RealTimeLoggerStatus = (string) "FM13DT160_RealTimea_LoggerStatus e";
+		public const string EXTRAFM13DT160RealTimeLoggerStatus = "FM13DT160_RealTimea_LoggerStatus e";
 
 		[global::Android.Runtime.Register ("EXTRA_FM13DT160_RealTime_Temperature")]
-		public const string EXTRAFM13DT160RealTimeTemperature = (string) "FM13DT160_RealTime_Temperature";
+		public const string EXTRAFM13DT160RealTimeTemperature = "FM13DT160_RealTime_Temperature";
 
 		[global::Android.Runtime.Register ("EXTRA_FM13DT160_RealTime_Voltage")]
-		public const string EXTRAFM13DT160RealTimeVoltage = (string) "FM13DT160_RealTimea_Voltage";
+		public const string EXTRAFM13DT160RealTimeVoltage = "FM13DT160_RealTimea_Voltage";
 
 		[global::Android.Runtime.Register ("EXTRA_FM13DT160_Temperature")]
-		public const string EXTRAFM13DT160Temperature = (string) "FM13DT160_Temperature";
+		public const string EXTRAFM13DT160Temperature = "FM13DT160_Temperature";
 
 		[global::Android.Runtime.Register ("EXTRA_FM13DT160_Temperature_LENGTH")]
-		public const string EXTRAFM13DT160TemperatureLENGTH = (string) "FM13DT160_Temperature_LENGTH";
+		public const string EXTRAFM13DT160TemperatureLENGTH = "FM13DT160_Temperature_LENGTH";
 
 		[global::Android.Runtime.Register ("EXTRA_PC")]
-		public const string ExtraPc = (string) "PC";
+		public const string ExtraPc = "PC";
 
 		[global::Android.Runtime.Register ("EXTRA_RESPONSE")]
-		public const string ExtraResponse = (string) "response";
+		public const string ExtraResponse = "response";
 
 		[global::Android.Runtime.Register ("EXTRA_ReadData")]
-		public const string EXTRAReadData = (string) "ReadData";
+		public const string EXTRAReadData = "ReadData";
 
 		[global::Android.Runtime.Register ("EXTRA_ReadData_LENGTH")]
-		public const string EXTRAReadDataLENGTH = (string) "ReadData_length";
+		public const string EXTRAReadDataLENGTH = "ReadData_length";
 
 		[global::Android.Runtime.Register ("EXTRA_TID")]
-		public const string ExtraTid = (string) "TID";
+		public const string ExtraTid = "TID";
 
 		[global::Android.Runtime.Register ("EXTRA_TID_LENGTH")]
-		public const string ExtraTidLength = (string) "TID_length";
+		public const string ExtraTidLength = "TID_length";
 
 		[global::Android.Runtime.Register ("FWUpdate_ErrorCode")]
-		public const string FWUpdateErrorCode = (string) "FWUpdate_ErrorCode";
+		public const string FWUpdateErrorCode = "FWUpdate_ErrorCode";
 
 		[global::Android.Runtime.Register ("FWUpdate_ErrorMessage")]
-		public const string FWUpdateErrorMessage = (string) "FWUpdate_ErrorMessage";
+		public const string FWUpdateErrorMessage = "FWUpdate_ErrorMessage";
 
 		[global::Android.Runtime.Register ("FWUpdate_Percent")]
-		public const string FWUpdatePercent = (string) "FWUpdate_Percent";
+		public const string FWUpdatePercent = "FWUpdate_Percent";
 
 		[global::Android.Runtime.Register ("FWUpdate_path")]
-		public const string FWUpdatePath = (string) "FwPath";
+		public const string FWUpdatePath = "FwPath";
 
 		[global::Android.Runtime.Register ("Intent_FWUpdate")]
-		public const string IntentFWUpdate = (string) "com.talvavel.rfidservice.fwupdate";
+		public const string IntentFWUpdate = "com.talvavel.rfidservice.fwupdate";
 
 		[global::Android.Runtime.Register ("Intent_FWUpdate_ErrorMessage")]
-		public const string IntentFWUpdateErrorMessage = (string) "com.talvavel.rfidservice.fwupdate_errormessage";
+		public const string IntentFWUpdateErrorMessage = "com.talvavel.rfidservice.fwupdate_errormessage";
 
 		[global::Android.Runtime.Register ("Intent_FWUpdate_Finish")]
-		public const string IntentFWUpdateFinish = (string) "com.talvavel.rfidservice.fwupdate_finish";
+		public const string IntentFWUpdateFinish = "com.talvavel.rfidservice.fwupdate_finish";
 
 		[global::Android.Runtime.Register ("Intent_FWUpdate_Percent")]
-		public const string IntentFWUpdatePercent = (string) "com.talvavel.rfidservice.fwupdate_percent";
+		public const string IntentFWUpdatePercent = "com.talvavel.rfidservice.fwupdate_percent";
 
 		[global::Android.Runtime.Register ("Intent_GUN_Attached")]
-		public const string IntentGUNAttached = (string) "com.talvavel.rfidservice.GUN_Attached";
+		public const string IntentGUNAttached = "com.talvavel.rfidservice.GUN_Attached";
 
 		[global::Android.Runtime.Register ("Intent_GUN_Power")]
-		public const string IntentGUNPower = (string) "com.talvavel.rfidservice.GUN_Power";
+		public const string IntentGUNPower = "com.talvavel.rfidservice.GUN_Power";
 
-		/// <summary>
-		/// These two keys have no explicit cast, unlike their neighbours. The value is still a
-		/// compile-time string constant, so they behave the same way.
-		/// </summary>
 		[global::Android.Runtime.Register ("Data_GUN_ACPower")]
 		public const string DataGUNACPower = "GUN_ACPower";
 
@@ -123,16 +119,16 @@ namespace Com.Talvavel.Rfid
 		public const string DataGUNConnect = "GUN_Connected";
 
 		[global::Android.Runtime.Register ("Intent_GUN_Unattached")]
-		public const string IntentGUNUnattached = (string) "com.talvavel.rfidservice.GUN_Unattached";
+		public const string IntentGUNUnattached = "com.talvavel.rfidservice.GUN_Unattached";
 
 		[global::Android.Runtime.Register ("Intent_RFIDSERVICE_CONNECTED")]
-		public const string IntentRFIDSERVICECONNECTED = (string) "com.talvavel.rfidservice.SERVICE_CONNECTED";
+		public const string IntentRFIDSERVICECONNECTED = "com.talvavel.rfidservice.SERVICE_CONNECTED";
 
 		[global::Android.Runtime.Register ("Intent_RFIDSERVICE_EVENT")]
-		public const string IntentRFIDSERVICEEVENT = (string) "com.talvavel.rfidservice.SERVICE_EVENT";
+		public const string IntentRFIDSERVICEEVENT = "com.talvavel.rfidservice.SERVICE_EVENT";
 
 		[global::Android.Runtime.Register ("Intent_RFIDSERVICE_TAG_DATA")]
-		public const string IntentRFIDSERVICETAGDATA = (string) "com.talvavel.rfidservice.SERVICE_TAG_DATA";
+		public const string IntentRFIDSERVICETAGDATA = "com.talvavel.rfidservice.SERVICE_TAG_DATA";
 
 		/// <summary>
 		/// The response codes are not contiguous: 0 to 2, then 6 to 10, then 251. Code that
@@ -140,83 +136,83 @@ namespace Com.Talvavel.Rfid
 		/// not listed here.
 		/// </summary>
 		[global::Android.Runtime.Register ("RESPONSE_DEVICE_BUSY")]
-		public const int ResponseDeviceBusy = (int) 251;
+		public const int ResponseDeviceBusy = 251;
 
 		[global::Android.Runtime.Register ("RESPONSE_OPERATION_FAIL")]
-		public const int ResponseOperationFail = (int) 7;
+		public const int ResponseOperationFail = 7;
 
 		[global::Android.Runtime.Register ("RESPONSE_OPERATION_FINISH")]
-		public const int ResponseOperationFinish = (int) 1;
+		public const int ResponseOperationFinish = 1;
 
 		/// <summary>
 		/// Success is 0 and Finish is 1. A caller that treats every non-zero value as an error will
 		/// misread a normal finish.
 		/// </summary>
 		[global::Android.Runtime.Register ("RESPONSE_OPERATION_SUCCESS")]
-		public const int ResponseOperationSuccess = (int) 0;
+		public const int ResponseOperationSuccess = 0;
 
 		[global::Android.Runtime.Register ("RESPONSE_OPERATION_TIMEOUT_FAIL")]
-		public const int ResponseOperationTimeoutFail = (int) 2;
+		public const int ResponseOperationTimeoutFail = 2;
 
 		[global::Android.Runtime.Register ("RESPONSE_PASSWORD_FAIL")]
-		public const int ResponsePasswordFail = (int) 6;
+		public const int ResponsePasswordFail = 6;
 
 		[global::Android.Runtime.Register ("RESPONSE_TAG_ENTER_RTC_LOGGER")]
-		public const int ResponseTagEnterRtcLogger = (int) 8;
+		public const int ResponseTagEnterRtcLogger = 8;
 
 		[global::Android.Runtime.Register ("RESPONSE_TAG_IN_RTC_LOGGER")]
-		public const int ResponseTagInRtcLogger = (int) 9;
+		public const int ResponseTagInRtcLogger = 9;
 
 		[global::Android.Runtime.Register ("RESPONSE_TAG_NO_BATTERY_NOT_SUPPORT_RTC_LOGGER")]
-		public const int ResponseTagNoBatteryNotSupportRtcLogger = (int) 10;
+		public const int ResponseTagNoBatteryNotSupportRtcLogger = 10;
 
 		/// <summary>
-		/// Broadcast actions below are built from this package name plus a suffix, for example
-		/// "com.talvavel.rfidservice" + ".SERVICE_EVENT". If the service package changes, those
-		/// action strings have to change along with it.
+		/// The broadcast actions above (the Intent_* constants) all start with this package name,
+		/// for example "com.talvavel.rfidservice" + ".SERVICE_EVENT". If the service package
+		/// changes, those action strings have to change along with it.
 		/// </summary>
 		[global::Android.Runtime.Register ("RfidServicePackageName")]
-		public const string RfidServicePackageName = (string) "com.talvavel.rfidservice";
+		public const string RfidServicePackageName = "com.talvavel.rfidservice";
 
 		[global::Android.Runtime.Register ("TAG")]
-		public const string Tag = (string) "RFID_Service";
+		public const string Tag = "RFID_Service";
 
 		[global::Android.Runtime.Register ("TYPE_AUTHENTICATE_TAG")]
-		public const int TypeAuthenticateTag = (int) 8;
+		public const int TypeAuthenticateTag = 8;
 
 		[global::Android.Runtime.Register ("TYPE_FM13DT160_TAG")]
-		public const int TypeFm13dt160Tag = (int) 10;
+		public const int TypeFm13dt160Tag = 10;
 
 		[global::Android.Runtime.Register ("TYPE_INVENTORY_EPC_SCAN")]
-		public const int TypeInventoryEpcScan = (int) 1;
+		public const int TypeInventoryEpcScan = 1;
 
 		[global::Android.Runtime.Register ("TYPE_INVENTORY_EPC_TID_SCAN")]
-		public const int TypeInventoryEpcTidScan = (int) 2;
+		public const int TypeInventoryEpcTidScan = 2;
 
 		[global::Android.Runtime.Register ("TYPE_KILL_TAG")]
-		public const int TypeKillTag = (int) 7;
+		public const int TypeKillTag = 7;
 
 		[global::Android.Runtime.Register ("TYPE_LOCK_TAG")]
-		public const int TypeLockTag = (int) 6;
+		public const int TypeLockTag = 6;
 
 		/// <summary>
 		/// Scan types run 0 through 10 with no gaps. When the service adds a new type, the next
 		/// free value is 11, and the Java binding must use the same number.
 		/// </summary>
 		[global::Android.Runtime.Register ("TYPE_NORMAL_SCAN")]
-		public const int TypeNormalScan = (int) 0;
+		public const int TypeNormalScan = 0;
 
 		[global::Android.Runtime.Register ("TYPE_RAW_DATA")]
-		public const int TypeRawData = (int) 4;
+		public const int TypeRawData = 4;
 
 		[global::Android.Runtime.Register ("TYPE_READ_TAG_SCAN")]
-		public const int TypeReadTagScan = (int) 3;
+		public const int TypeReadTagScan = 3;
 
 		[global::Android.Runtime.Register ("TYPE_UNTRACEABLE_TAG")]
-		public const int TypeUntraceableTag = (int) 9;
+		public const int TypeUntraceableTag = 9;
 
 		[global::Android.Runtime.Register ("TYPE_WRITE_TAG")]
-		public const int TypeWriteTag = (int) 5;
+		public const int TypeWriteTag = 5;
 
 		internal static IntPtr java_class_handle;
 		static IntPtr id_ctor;

@@ -498,8 +498,8 @@ namespace Com.Talvavel.Rfid {
 
 		static IntPtr id_SetIneffective;
 		/// <summary>
-		/// Per the stated purpose, this switches all formats off at once. The work is done by the
-		/// Java method, not by setting the properties here one by one.
+		/// Switches all formats off at once. The work is done by the Java method, not by setting the
+		/// properties here one by one.
 		/// </summary>
 		[global::Android.Runtime.Register ("SetIneffective", "()V", "GetSetIneffectiveHandler")]
 		public virtual unsafe void SetIneffective ()

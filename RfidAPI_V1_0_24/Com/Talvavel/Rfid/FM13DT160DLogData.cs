@@ -542,7 +542,7 @@ namespace Com.Talvavel.Rfid
 #pragma warning restore 0169
 
 		static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfid']/class[@name='FM13DT160DLogData']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='android.os.Parcelable.WriteFlags']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfid']/class[@name='FM13DT160DLogData']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
 		[global::Android.Runtime.Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
 		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel? dest, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags flags)
 		{

@@ -8,7 +8,7 @@ using Android.Runtime;
 
 namespace com.talvavel.rfid
 {
-	/// <summary>What each Java enum here has: a name, an ordinal, the device's number, and Parcelable.</summary>
+	/// <summary>What each Java enum here has: a name, the device's number, and Parcelable.</summary>
 	public abstract class JavaEnum<T> where T : JavaEnum<T>
 	{
 		static readonly List<T> constants = new List<T> ();

@@ -519,7 +519,7 @@ namespace com.talvavel.rfidservice
 			return DeviceResponse.OperationSuccess;
 		}
 
-		/// <summary>The tags whose memory holds the filter data at the given word.</summary>
+		/// <summary>The first tag whose memory holds the filter data at the given word, or null.</summary>
 		Tag Selected (RFIDMemoryBank bank, int start, byte[] filterdata)
 		{
 			if (bank == null || filterdata == null || start < 0)

@@ -112,7 +112,7 @@ namespace RfidApi.Tests
 		}
 
 		[Fact]
-		public void The_reader_defines_the_values_of_the_new_enums ()
+		public void The_reader_defines_the_values_of_the_enums_without_named_constants ()
 		{
 			void Defined<T> (T[] values, Func<T, int> number, Func<int, T> byNumber) where T : Java.Lang.Object
 			{

@@ -45,8 +45,7 @@ namespace Com.Talvavel.Rfidapi {
 				// was created. The copy-back comes before DeleteLocalRef, because the handle is no
 				// longer valid once it is deleted.
 				if (epc != null) {
-					if (epc != null)
-						JNIEnv.CopyArray (native_epc, epc);
+					JNIEnv.CopyArray (native_epc, epc);
 					// The local reference is released here so that repeated calls from a
 					// long-lived native thread do not fill the JNI local reference table.
 					JNIEnv.DeleteLocalRef (native_epc);
@@ -122,8 +121,7 @@ namespace Com.Talvavel.Rfidapi {
 				// epc, then frees the local reference. Both steps run even if the call throws, and
 				// only when epc was non-null.
 				if (epc != null) {
-					if (epc != null)
-						JNIEnv.CopyArray (native_epc, epc);
+					JNIEnv.CopyArray (native_epc, epc);
 					JNIEnv.DeleteLocalRef (native_epc);
 				}
 			}
@@ -217,7 +215,7 @@ namespace Com.Talvavel.Rfidapi {
 				// The object is passed as its Java handle, not copied. The Java method fills the
 				// caller's object in place, and the int result is only the status it returns. A
 				// null argument goes through as a Java null.
-				__args [0] = new JValue ((global::Java.Lang.Object) allsettings);
+				__args [0] = new JValue (allsettings);
 				int __ret;
 				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod  (Handle, id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_, __args);
@@ -259,7 +257,7 @@ namespace Com.Talvavel.Rfidapi {
 				JValue* __args = stackalloc JValue [1];
 				// The object reference passes straight through, so values the Java side writes
 				// into allq appear on the managed object.
-				__args [0] = new JValue ((global::Java.Lang.Object) allq);
+				__args [0] = new JValue (allq);
 				int __ret;
 				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod  (Handle, id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_, __args);
@@ -300,7 +298,7 @@ namespace Com.Talvavel.Rfidapi {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				// allrf goes through as a handle, so the Java method fills the caller's object.
-				__args [0] = new JValue ((global::Java.Lang.Object) allrf);
+				__args [0] = new JValue (allrf);
 				int __ret;
 				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod  (Handle, id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_, __args);
@@ -342,7 +340,7 @@ namespace Com.Talvavel.Rfidapi {
 				JValue* __args = stackalloc JValue [1];
 				// info is passed by reference. The int return value and the fields written into
 				// info are the two separate outputs of the call.
-				__args [0] = new JValue ((global::Java.Lang.Object) info);
+				__args [0] = new JValue (info);
 				int __ret;
 				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod  (Handle, id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_, __args);
@@ -382,7 +380,7 @@ namespace Com.Talvavel.Rfidapi {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				// time is passed by handle, so results are written into the caller's object.
-				__args [0] = new JValue ((global::Java.Lang.Object) time);
+				__args [0] = new JValue (time);
 				int __ret;
 				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod  (Handle, id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_, __args);
@@ -422,7 +420,7 @@ namespace Com.Talvavel.Rfidapi {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				// settings is passed by handle, so the Java side populates it in place.
-				__args [0] = new JValue ((global::Java.Lang.Object) settings);
+				__args [0] = new JValue (settings);
 				int __ret;
 				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod  (Handle, id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_, __args);
@@ -464,7 +462,7 @@ namespace Com.Talvavel.Rfidapi {
 				JValue* __args = stackalloc JValue [1];
 				// epcfilter is passed by handle, so filter contents written by Java appear on this
 				// object.
-				__args [0] = new JValue ((global::Java.Lang.Object) epcfilter);
+				__args [0] = new JValue (epcfilter);
 				int __ret;
 				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod  (Handle, id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
@@ -504,7 +502,7 @@ namespace Com.Talvavel.Rfidapi {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				// settings is passed by handle, so the Java side fills it in place.
-				__args [0] = new JValue ((global::Java.Lang.Object) settings);
+				__args [0] = new JValue (settings);
 				int __ret;
 				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod  (Handle, id_GetGen2_Lcom_talvavel_rfid_Gen2Settings_, __args);

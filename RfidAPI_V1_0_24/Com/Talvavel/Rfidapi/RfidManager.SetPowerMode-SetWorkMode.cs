@@ -21,9 +21,8 @@ namespace Com.Talvavel.Rfidapi
             // The argument block lives on the stack and is valid only until this method returns.
             // The native library must not keep this pointer past the call.
             JValue* args = stackalloc JValue[1];
-            // The mode goes across as its Java object reference. The cast to IJavaObject makes
-            // JValue carry the underlying handle rather than a managed value.
-            args[0] = new JValue((IJavaObject)mode);
+            // The mode goes across as its Java object reference; JValue carries its handle.
+            args[0] = new JValue(mode);
             // An instance whose runtime type is exactly the bound type can use an ordinary virtual
             // call. A managed subclass takes the nonvirtual path instead, because a virtual call
             // would reach its override through the registered callback, and that override calling
@@ -110,7 +109,7 @@ namespace Com.Talvavel.Rfidapi
             if (id_SetQValue_Lcom_talvavel_rfid_QValue_ == IntPtr.Zero)
                 id_SetQValue_Lcom_talvavel_rfid_QValue_ = JNIEnv.GetMethodID(class_ref, "SetQValue", "(Lcom/talvavel/rfid/QValue;)I");
             JValue* args = stackalloc JValue[1];
-            args[0] = new JValue((IJavaObject)q);
+            args[0] = new JValue(q);
             if (GetType() == ThresholdType)
                 return JNIEnv.CallIntMethod(Handle, id_SetQValue_Lcom_talvavel_rfid_QValue_, args);
             return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetQValue", "(Lcom/talvavel/rfid/QValue;)I"), args);
@@ -152,10 +151,9 @@ namespace Com.Talvavel.Rfidapi
             if (id_SetRFIDMode_Lcom_talvavel_rfid_RFIDMode_ == IntPtr.Zero)
                 id_SetRFIDMode_Lcom_talvavel_rfid_RFIDMode_ = JNIEnv.GetMethodID(class_ref, "SetRFIDMode", "(Lcom/talvavel/rfid/RFIDMode;)I");
             JValue* args = stackalloc JValue[1];
-            // According to the summary, the mode chosen here also decides whether
-            // SetRecognizedEPCEncoding has any effect. Change the mode with that dependency in
-            // mind.
-            args[0] = new JValue((IJavaObject)mode);
+            // The mode chosen here also decides whether SetRecognizedEPCEncoding has any effect
+            // (see its summary). Change the mode with that dependency in mind.
+            args[0] = new JValue(mode);
             if (GetType() == ThresholdType)
                 return JNIEnv.CallIntMethod(Handle, id_SetRFIDMode_Lcom_talvavel_rfid_RFIDMode_, args);
             return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetRFIDMode", "(Lcom/talvavel/rfid/RFIDMode;)I"), args);
@@ -229,7 +227,7 @@ namespace Com.Talvavel.Rfidapi
             if (id_SetRFLink_Lcom_talvavel_rfid_RFLink_ == IntPtr.Zero)
                 id_SetRFLink_Lcom_talvavel_rfid_RFLink_ = JNIEnv.GetMethodID(class_ref, "SetRFLink", "(Lcom/talvavel/rfid/RFLink;)I");
             JValue* args = stackalloc JValue[1];
-            args[0] = new JValue((IJavaObject)link);
+            args[0] = new JValue(link);
             if (GetType() == ThresholdType)
                 return JNIEnv.CallIntMethod(Handle, id_SetRFLink_Lcom_talvavel_rfid_RFLink_, args);
             return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetRFLink", "(Lcom/talvavel/rfid/RFLink;)I"), args);
@@ -267,7 +265,7 @@ namespace Com.Talvavel.Rfidapi
             JValue* args = stackalloc JValue[1];
             // The encoding is passed on as given. Whether it is applied depends on the RFID mode
             // that is currently set, as the summary notes.
-            args[0] = new JValue((IJavaObject)encoding);
+            args[0] = new JValue(encoding);
             if (GetType() == ThresholdType)
                 return JNIEnv.CallIntMethod(Handle, id_SetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_, args);
             return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetRecognizedEPCEncoding", "(Lcom/talvavel/rfid/EPCEncodingScheme;)I"), args);
@@ -310,7 +308,7 @@ namespace Com.Talvavel.Rfidapi
             if (id_SetScanMode_Lcom_talvavel_rfid_ScanMode_ == IntPtr.Zero)
                 id_SetScanMode_Lcom_talvavel_rfid_ScanMode_ = JNIEnv.GetMethodID(class_ref, "SetScanMode", "(Lcom/talvavel/rfid/ScanMode;)I");
             JValue* args = stackalloc JValue[1];
-            args[0] = new JValue((IJavaObject)mode);
+            args[0] = new JValue(mode);
             if (GetType() == ThresholdType)
                 return JNIEnv.CallIntMethod(Handle, id_SetScanMode_Lcom_talvavel_rfid_ScanMode_, args);
             return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetScanMode", "(Lcom/talvavel/rfid/ScanMode;)I"), args);
@@ -335,7 +333,7 @@ namespace Com.Talvavel.Rfidapi
         }
 
         /// <summary>
-        /// This method sets the RFID RFIDMode.
+        /// This method sets the RFID SwitchMode.
         /// SWITCH_MODE_HOLD Every time a trigger key event occurs, a new inventory round proceeds till the 
         /// time expires & the scanner stops inventorying after every pagetime's expiration and 
         /// the tag search page turns to NEXT,double click the trigger key to turn page
@@ -353,7 +351,7 @@ namespace Com.Talvavel.Rfidapi
             if (id_SetSwitchMode_Lcom_talvavel_rfid_SwitchMode_ == IntPtr.Zero)
                 id_SetSwitchMode_Lcom_talvavel_rfid_SwitchMode_ = JNIEnv.GetMethodID(class_ref, "SetSwitchMode", "(Lcom/talvavel/rfid/SwitchMode;)I");
             JValue* args = stackalloc JValue[1];
-            args[0] = new JValue((IJavaObject)mode);
+            args[0] = new JValue(mode);
             if (GetType() == ThresholdType)
                 return JNIEnv.CallIntMethod(Handle, id_SetSwitchMode_Lcom_talvavel_rfid_SwitchMode_, args);
             return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetSwitchMode", "(Lcom/talvavel/rfid/SwitchMode;)I"), args);
@@ -433,7 +431,7 @@ namespace Com.Talvavel.Rfidapi
         }
 
         /// <summary>
-        /// This method sets the RFID RFIDMode switchModeTrrigerCounts.
+        /// This method sets the RFID switch mode trigger counts.
         /// 
         /// </summary>
         [Register("SetSwitchModeTriggerCounts", "(I)I", "GetSetSwitchModeTriggerCounts_IHandler")]
@@ -572,7 +570,7 @@ namespace Com.Talvavel.Rfidapi
             if (id_SetWorkMode_Lcom_talvavel_rfid_WorkMode_ == IntPtr.Zero)
                 id_SetWorkMode_Lcom_talvavel_rfid_WorkMode_ = JNIEnv.GetMethodID(class_ref, "SetWorkMode", "(Lcom/talvavel/rfid/WorkMode;)I");
             JValue* args = stackalloc JValue[1];
-            args[0] = new JValue((IJavaObject)mode);
+            args[0] = new JValue(mode);
             if (GetType() == ThresholdType)
                 return JNIEnv.CallIntMethod(Handle, id_SetWorkMode_Lcom_talvavel_rfid_WorkMode_, args);
             return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetWorkMode", "(Lcom/talvavel/rfid/WorkMode;)I"), args);

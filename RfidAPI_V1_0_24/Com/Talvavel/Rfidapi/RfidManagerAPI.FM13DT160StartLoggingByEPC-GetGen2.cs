@@ -79,8 +79,8 @@ namespace Com.Talvavel.Rfidapi
 			// DoNotTransfer leaves the JNI references owned by the Java caller. This callback must
 			// not delete them, because the Java frame releases them when it returns.
 			global::Com.Talvavel.Rfidapi.RfidManagerAPI __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfidapi.RfidManagerAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Java passes the array by reference, so the marshalled copy is detached from it. Line
-			// 56 writes any managed changes back so the Java caller sees them.
+			// Java passes the array by reference, so the marshalled copy is detached from it. The
+			// copy-back below writes any managed changes back so the Java caller sees them.
 			byte[] epc = (byte[]) JNIEnv.GetArray (native_epc, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			int __ret = __this.FM13DT160StopLoggingByEPC (epc, start, retry);
 			// A null native array marshals to a null epc, and there is then no Java array to write
@@ -143,9 +143,9 @@ namespace Com.Talvavel.Rfidapi
 		static int n_FirmwareUpdate_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_path)
 		{
 			global::Com.Talvavel.Rfidapi.RfidManagerAPI __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfidapi.RfidManagerAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// A null Java string comes back as null despite the null-forgiving operator.
-			// FirmwareUpdate accepts string?, so null is passed through.
-			string? path = JNIEnv.GetString (native_path, JniHandleOwnership.DoNotTransfer)!;
+			// A null Java string comes back as null, and FirmwareUpdate accepts string?, so null is
+			// passed through.
+			string? path = JNIEnv.GetString (native_path, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.FirmwareUpdate (path);
 			return __ret;
 		}

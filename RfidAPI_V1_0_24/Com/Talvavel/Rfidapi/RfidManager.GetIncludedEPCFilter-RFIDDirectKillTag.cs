@@ -6,10 +6,10 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Rfidapi
 {
-    // Metadata.xml XPath class reference: path="/bindings/package/class[@name='RfidManager']"
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']"
     public partial class RfidManager : global::Java.Lang.Object
     {
-        // Metadata.xml XPath method reference: path="/bindings/package/class[@name='RfidManager']/method[@name='GetIncludedEPCFilter' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.RfidEpcFilter']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetIncludedEPCFilter' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.RfidEpcFilter']]"
         [Register("GetIncludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I", "GetGetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_Handler")]
         public unsafe virtual int GetIncludedEPCFilter(global::Com.Talvavel.Rfid.RfidEpcFilter epcfilter)
         {
@@ -27,8 +27,8 @@ namespace Com.Talvavel.Rfidapi
                 int __ret;
                 // A managed subclass may override this method. The nonvirtual call to the bound
                 // Java class keeps base.GetIncludedEPCFilter() from recursing into the override.
-                // The method ID is looked up on each such call because the subclass's Java peer
-                // class differs from class_ref.
+                // The nonvirtual path looks the method ID up on ThresholdClass on every call rather
+                // than caching it.
                 if (GetType() == ThresholdType)
                     __ret = JNIEnv.CallIntMethod(Handle, id_GetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
                 else
@@ -64,7 +64,7 @@ namespace Com.Talvavel.Rfidapi
         }
 #pragma warning restore 0169
 
-        // Metadata.xml XPath method reference: path="/bindings/package/class[@name='RfidManager']/method[@name='GetJapanChannel' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.JapanChannel']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetJapanChannel' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.JapanChannel']]"
         [Register("GetJapanChannel", "(Lcom/talvavel/rfid/JapanChannel;)I", "GetGetJapanChannel_Lcom_talvavel_rfid_JapanChannel_Handler")]
         public unsafe virtual int GetJapanChannel(global::Com.Talvavel.Rfid.JapanChannel channel)
         {
@@ -106,7 +106,7 @@ namespace Com.Talvavel.Rfidapi
         }
 #pragma warning restore 0169
 
-        // Metadata.xml XPath method reference: path="/bindings/package/class[@name='RfidManager']/method[@name='GetModuleTemperature' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.ModuleTemperature']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetModuleTemperature' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.ModuleTemperature']]"
         [Register("GetModuleTemperature", "(Lcom/talvavel/rfid/ModuleTemperature;)I", "GetGetModuleTemperature_Lcom_talvavel_rfid_ModuleTemperature_Handler")]
         public unsafe virtual int GetModuleTemperature(global::Com.Talvavel.Rfid.ModuleTemperature temperature)
         {
@@ -148,7 +148,7 @@ namespace Com.Talvavel.Rfidapi
         }
 #pragma warning restore 0169
 
-        // Metadata.xml XPath method reference: path="/bindings/package/class[@name='RfidManager']/method[@name='GetNotification' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.NotificationParams']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetNotification' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.NotificationParams']]"
         [Register("GetNotification", "(Lcom/talvavel/rfid/NotificationParams;)I", "GetGetNotification_Lcom_talvavel_rfid_NotificationParams_Handler")]
         public unsafe virtual int GetNotification(global::Com.Talvavel.Rfid.NotificationParams settings)
         {
@@ -190,7 +190,7 @@ namespace Com.Talvavel.Rfidapi
         }
 #pragma warning restore 0169
 
-        // Metadata.xml XPath method reference: path="/bindings/package/class[@name='RfidManager']/method[@name='GetRecognizedEPCEncoding' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.EPCEncodingScheme']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetRecognizedEPCEncoding' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.EPCEncodingScheme']]"
         [Register("GetRecognizedEPCEncoding", "(Lcom/talvavel/rfid/EPCEncodingScheme;)I", "GetGetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_Handler")]
         public unsafe virtual int GetRecognizedEPCEncoding(global::Com.Talvavel.Rfid.EPCEncodingScheme encoding)
         {
@@ -215,7 +215,7 @@ namespace Com.Talvavel.Rfidapi
             }
         }
 
-        // Metadata.xml XPath method reference: path="/bindings/package/class[@name='RfidManager']/method[@name='InitInstance' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='InitInstance' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
         [Register("InitInstance", "(Landroid/content/Context;)Lcom/talvavel/rfidapi/RfidManager;", "")]
         public unsafe static global::Com.Talvavel.Rfidapi.RfidManager InitInstance(global::Android.Content.Context context)
         {
@@ -252,7 +252,7 @@ namespace Com.Talvavel.Rfidapi
         }
 #pragma warning restore 0169
 
-        // Metadata.xml XPath method reference: path="/bindings/package/class[@name='RfidManager']/method[@name='KeepDeviceAlive' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='KeepDeviceAlive' and count(parameter)=0]"
         [Register("KeepDeviceAlive", "()V", "GetKeepDeviceAliveHandler")]
         public unsafe virtual void KeepDeviceAlive()
         {
@@ -305,7 +305,7 @@ namespace Com.Talvavel.Rfidapi
         }
 #pragma warning restore 0169
 
-        // Metadata.xml XPath method reference: path="/bindings/package/class[@name='RfidManager']/method[@name='RFIDDirectAuthenticateTag' and count(parameter)=8 and parameter[1][@type='byte[]'] and parameter[2][@type='com.talvavel.rfid.RFIDMemoryBank'] and parameter[3][@type='int'] and parameter[4][@type='byte[]'] and parameter[5][@type='com.talvavel.rfid.AuthenticateSenRep'] and parameter[6][@type='com.talvavel.rfid.AuthenticateIncRepLen'] and parameter[7][@type='byte[]'] and parameter[8][@type='int']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='RFIDDirectAuthenticateTag' and count(parameter)=8 and parameter[1][@type='byte[]'] and parameter[2][@type='com.talvavel.rfid.RFIDMemoryBank'] and parameter[3][@type='int'] and parameter[4][@type='byte[]'] and parameter[5][@type='com.talvavel.rfid.AuthenticateSenRep'] and parameter[6][@type='com.talvavel.rfid.AuthenticateIncRepLen'] and parameter[7][@type='byte[]'] and parameter[8][@type='int']]"
         [Register("RFIDDirectAuthenticateTag", "([BLcom/talvavel/rfid/RFIDMemoryBank;I[BLcom/talvavel/rfid/AuthenticateSenRep;Lcom/talvavel/rfid/AuthenticateIncRepLen;[BI)Lcom/talvavel/rfid/DeviceResponse;", "GetRFIDDirectAuthenticateTag_arrayBLcom_talvavel_rfid_RFIDMemoryBank_IarrayBLcom_talvavel_rfid_AuthenticateSenRep_Lcom_talvavel_rfid_AuthenticateIncRepLen_arrayBIHandler")]
         public unsafe virtual global::Com.Talvavel.Rfid.DeviceResponse RFIDDirectAuthenticateTag(byte[] password, global::Com.Talvavel.Rfid.RFIDMemoryBank bank, int start, byte[] filterdata, global::Com.Talvavel.Rfid.AuthenticateSenRep senrep, global::Com.Talvavel.Rfid.AuthenticateIncRepLen increplen, byte[] message, int retry)
         {
@@ -382,7 +382,7 @@ namespace Com.Talvavel.Rfidapi
         }
 #pragma warning restore 0169
 
-        // Metadata.xml XPath method reference: path="/bindings/package/class[@name='RfidManager']/method[@name='RFIDDirectCancelInventoryRound' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='RFIDDirectCancelInventoryRound' and count(parameter)=0]"
         [Register("RFIDDirectCancelInventoryRound", "()I", "GetRFIDDirectCancelInventoryRoundHandler")]
         public unsafe virtual int RFIDDirectCancelInventoryRound()
         {
@@ -426,7 +426,7 @@ namespace Com.Talvavel.Rfidapi
         }
 #pragma warning restore 0169
 
-        // Metadata.xml XPath method reference: path="/bindings/package/class[@name='RfidManager']/method[@name='RFIDDirectKillTag' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='byte[]']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='RFIDDirectKillTag' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='byte[]']]"
         [Register("RFIDDirectKillTag", "([B[B)Lcom/talvavel/rfid/DeviceResponse;", "GetRFIDDirectKillTag_arrayBarrayBHandler")]
         public unsafe virtual global::Com.Talvavel.Rfid.DeviceResponse RFIDDirectKillTag(byte[] password, byte[] epc)
         {

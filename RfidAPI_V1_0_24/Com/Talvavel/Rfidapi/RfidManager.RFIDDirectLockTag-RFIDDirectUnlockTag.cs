@@ -362,8 +362,8 @@ namespace Com.Talvavel.Rfidapi
 			var tid = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.UntraceableTID> (native_tid, JniHandleOwnership.DoNotTransfer);
 			var user = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.UntraceableUser> (native_user, JniHandleOwnership.DoNotTransfer);
 			var range = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.UntraceableRange> (native_range, JniHandleOwnership.DoNotTransfer);
-			// The twelve delegate type arguments are the ten parameters after jnienv and this plus
-			// the return handle, and their order must match the Java signature, or the values land
+			// The thirteen delegate type arguments are jnienv, this, the ten parameters and the
+			// return handle, and their order must match the Java signature, or the values land
 			// in the wrong parameters.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.RFIDDirectUntraceableTag (password, bank, start, filterdata, u, untraceable_epc, tid, user, range, retry));
 			if (password != null)

@@ -425,8 +425,8 @@ namespace Com.Talvavel.Rfidapi {
 		}
 
 		/// <summary>
-		/// Cached callback for RFIDDirectUntraceableTag. The delegate type has twelve values: the
-		/// JNI environment, the instance handle, nine arguments in signature order, and an IntPtr
+		/// Cached callback for RFIDDirectUntraceableTag. The delegate type has thirteen type arguments:
+		/// the JNI environment, the instance handle, ten arguments in signature order, and an IntPtr
 		/// result.
 		/// </summary>
 		static Delegate cb_RFIDDirectUntraceableTag_arrayBLcom_talvavel_rfid_RFIDMemoryBank_IarrayBLcom_talvavel_rfid_UntraceableU_ILcom_talvavel_rfid_UntraceableTID_Lcom_talvavel_rfid_UntraceableUser_Lcom_talvavel_rfid_UntraceableRange_I;

@@ -6,8 +6,7 @@ namespace Com.Talvavel.Rfidapi {
 
 	public partial class RfidManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable {
 		/// <summary>
-		/// Only the method ID is cached for SetNotification. Calls still resolve it lazily on first
-		/// use through class_ref.
+		/// The method ID for SetNotification, resolved lazily on first use through class_ref.
 		/// </summary>
 		static IntPtr id_SetNotification_Lcom_talvavel_rfid_NotificationParams_;
 #pragma warning disable 0169

@@ -17,8 +17,8 @@ namespace Com.Talvavel.Rfidbaseclass
 	{
 
 		/// <summary>
-		/// Every member below is a get-only property because it binds a single Java getter. Changes
-		/// go through the matching Set method, which returns an int instead of assigning. Adding a
+		/// Each property below is get-only because it binds a single Java getter. Where the value can
+		/// be changed, a separate Set… method does it and returns an int instead of assigning. Adding a
 		/// C# setter would need a Java method to register against.
 		/// </summary>
 		int BaudRate {
@@ -355,8 +355,8 @@ namespace Com.Talvavel.Rfidbaseclass
 		global::Com.Talvavel.Rfid.DeviceResponse RFIDDirectUnlockTag (byte[] p0, byte[] p1, global::Com.Talvavel.Rfid.LockTarget p2);
 
 		/// <summary>
-		/// This is the longest signature in the interface: ten parameters mixing a byte array, four
-		/// Untraceable* objects and three ints. The order must match
+		/// This is the longest signature in the interface: ten parameters mixing two byte arrays, an
+		/// RFIDMemoryBank, four Untraceable* objects and three ints. The order must match
 		/// "([BLcom/talvavel/rfid/RFIDMemoryBank;I[B...UntraceableRange;I)" exactly.
 		/// </summary>
 		[Register ("RFIDDirectUntraceableTag", "([BLcom/talvavel/rfid/RFIDMemoryBank;I[BLcom/talvavel/rfid/UntraceableU;ILcom/talvavel/rfid/UntraceableTID;Lcom/talvavel/rfid/UntraceableUser;Lcom/talvavel/rfid/UntraceableRange;I)Lcom/talvavel/rfid/DeviceResponse;", "GetRFIDDirectUntraceableTag_arrayBLcom_talvavel_rfid_RFIDMemoryBank_IarrayBLcom_talvavel_rfid_UntraceableU_ILcom_talvavel_rfid_UntraceableTID_Lcom_talvavel_rfid_UntraceableUser_Lcom_talvavel_rfid_UntraceableRange_IHandler:Com.Talvavel.Rfidbaseclass.IRfidServiceInterfaceInvoker, RfidAPI_V1_0_24")]

@@ -6,7 +6,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 		public unsafe int GetExcludedEPCFilter (global::Com.Talvavel.Rfid.RfidEpcFilter p0)
 		{
-			// The method ID is resolved on first use and cached in the static field, so later
+			// The method ID is resolved on first use and cached in the instance field, so later
 			// calls skip the lookup. The name and JNI signature must match the Java method
 			// exactly, or GetMethodID fails on that first call.
 			if (id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_ == IntPtr.Zero)
@@ -294,7 +294,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 		/// <summary>
 		/// p2 and p7 arrive as plain ints and need no unwrapping. Only the three byte arrays and
-		/// the four objects are converted.
+		/// the three objects are converted.
 		/// </summary>
 		static IntPtr n_RFIDDirectAuthenticateTag_arrayBLcom_talvavel_rfid_RFIDMemoryBank_IarrayBLcom_talvavel_rfid_AuthenticateSenRep_Lcom_talvavel_rfid_AuthenticateIncRepLen_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2, IntPtr native_p3, IntPtr native_p4, IntPtr native_p5, IntPtr native_p6, int p7)
 		{

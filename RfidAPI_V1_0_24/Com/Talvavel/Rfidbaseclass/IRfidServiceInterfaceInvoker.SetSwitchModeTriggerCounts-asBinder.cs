@@ -6,8 +6,8 @@ namespace Com.Talvavel.Rfidbaseclass
 	internal partial class IRfidServiceInterfaceInvoker : global::Java.Lang.Object, global::Com.Talvavel.Rfidbaseclass.IRfidServiceInterface {
 
 		/// <summary>
-		/// Looked up once when the type is first used, and shared by every invoker instance for
-		/// method ID resolution.
+		/// Looked up once when the type is first used, and shared by every invoker instance;
+		/// Validate uses it to check that a handle implements the interface.
 		/// </summary>
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/talvavel/rfidbaseclass/IRfidServiceInterface");
 

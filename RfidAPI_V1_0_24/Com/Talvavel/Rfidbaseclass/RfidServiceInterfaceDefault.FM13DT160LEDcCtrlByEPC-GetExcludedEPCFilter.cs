@@ -14,8 +14,6 @@ namespace Com.Talvavel.Rfidbaseclass {
 		[Register ("FM13DT160LEDcCtrlByEPC", "([BZII)I", "GetFM13DT160LEDcCtrlByEPC_arrayBZIIHandler")]
 		public virtual unsafe int FM13DT160LEDcCtrlByEPC (byte[] epc, bool LEDPower, int start, int retry)
 		{
-			// This identifier is not read in this method; the Register attribute and the
-			// GetMethodID strings carry the signature that must match the Java method.
 			// The method ID is looked up once and cached in a static field; later calls skip the
 			// reflection-style lookup. The nonvirtual branch looks up its ID on every call.
 			if (id_FM13DT160LEDcCtrlByEPC_arrayBZII == IntPtr.Zero)

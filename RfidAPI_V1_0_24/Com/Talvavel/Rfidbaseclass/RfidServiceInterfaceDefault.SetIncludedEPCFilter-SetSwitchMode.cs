@@ -9,8 +9,8 @@ namespace Com.Talvavel.Rfidbaseclass
 		[Register ("SetIncludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I", "GetSetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_Handler")]
 		public virtual unsafe int SetIncludedEPCFilter (global::Com.Talvavel.Rfid.RfidEpcFilter epcfilter)
 		{
-			// The descriptor must stay byte-for-byte equal to the one in Register and GetMethodID,
-			// or the lookup fails at run time.
+			// The descriptor passed to GetMethodID must stay byte-for-byte equal to the one in
+			// Register, or the lookup fails at run time.
 			// The method ID is looked up on first use and kept in a static field. Two threads
 			// racing here both store the same ID, so a repeated lookup costs time but is harmless.
 			if (id_SetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_ == IntPtr.Zero)

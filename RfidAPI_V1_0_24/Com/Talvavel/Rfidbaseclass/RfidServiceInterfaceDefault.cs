@@ -332,8 +332,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 		static Delegate cb_GetPowerMode;
 		static IntPtr id_GetPowerMode;
 		/// <summary>
-		/// Only the callback factory for GetPowerMode is declared. Its matching property is not
-		/// part of this class body.
+		/// The callback factory for GetPowerMode. The n_GetPowerMode callback and the PowerMode
+		/// property are in RfidServiceInterfaceDefault.GetPowerMode-ClearFilterDuplicate.cs.
 		/// </summary>
 		static Delegate GetGetPowerModeHandler ()
 		{

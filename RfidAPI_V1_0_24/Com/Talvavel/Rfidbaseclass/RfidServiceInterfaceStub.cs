@@ -145,8 +145,7 @@ namespace Com.Talvavel.Rfidbaseclass
 #pragma warning disable 0169
         /// <summary>
         /// This handler factory is named in the Register attribute on AsBinder. The runtime finds
-        /// it by that name when it registers natives for a managed subclass, which is why the
-        /// compiler's unused-member warning 0169 is turned off around it.
+        /// it by that name when it registers natives for a managed subclass.
         /// </summary>
         static Delegate GetAsBinderHandler ()
         {
